@@ -1,0 +1,949 @@
+internal partial class Module1 {
+    /// <summary>
+    /// Converts the range [_string2, _end2) into a collation key in [_string1, _end1) and returns
+    /// the key length the full source needs. The output is written only when that length fits, so a
+    /// return value greater than the target size means nothing was written. uint.MaxValue means the
+    /// mapping failed.
+    /// </summary>
+    internal static unsafe uint _Strxfrm(sbyte* _string1, sbyte* _end1, sbyte* _string2, sbyte* _end2, _Collvec* ploc) {
+        uint sourceLength, codePage, localeHandle;
+        int mappedLength;
+        uint result;
+        uint targetLength = (uint)(int)((nint)_end1 - (nint)_string1);
+        sourceLength = (uint)(int)((nint)_end2 - (nint)_string2);
+        result = uint.MaxValue;
+        // With no locale vector given, the handle and code page come from the current thread
+        // locale. Otherwise the first two ints of ploc supply them.
+        if (ploc == null) {
+            localeHandle = (uint)(*(int*)((nint)___lc_handle_func() + 4));
+            codePage = ___lc_collate_cp_func();
+        } else {
+            localeHandle = (uint)(*(int*)ploc);
+            codePage = (uint)(*(int*)((nint)ploc + 4));
+        }
+        // With a zero locale handle and a zero code page there is no locale rule, so the key is
+        // the source bytes unchanged. The length is reported even when the copy is skipped for
+        // lack of room.
+        if (localeHandle == 0u && codePage == 0u) {
+            if (sourceLength <= targetLength) {
+                memcpy((void*)_string1, (void*)_string2, sourceLength);
+            }
+            result = sourceLength;
+        } else {
+            // The first call passes a null destination and size 0, so it only measures the key.
+            // The second call writes the key, and only if the measured length fits. For example, a
+            // 10-byte target and a 12-byte key returns 12 and writes nothing.
+            mappedLength = __crtLCMapStringA(0, localeHandle, 1024u, _string2, (int)sourceLength, null, 0, (int)codePage, 1);
+            if (0 != mappedLength) {
+                result = (uint)mappedLength;
+                if (mappedLength <= (int)targetLength) {
+                    __crtLCMapStringA(0, localeHandle, 1024u, _string2, (int)sourceLength, _string1, (int)targetLength, (int)codePage, 1);
+                }
+            }
+        }
+        return result;
+    }
+    internal static void InitYesUnit1() {
+        cpz = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitNoUnit1() {
+        cpx = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitMaybeUnit1() {
+        cpv = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitNoAccessUnit1() {
+        cpt = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitReadUnit1() {
+        cpr = vc_attributes.AccessType.Read;
+    }
+    internal static void InitWriteUnit1() {
+        cpp = vc_attributes.AccessType.Write;
+    }
+    internal static void InitReadWriteUnit1() {
+        cpn = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinityUnit1() {
+        cpl = double.PositiveInfinity;
+    }
+    internal static void InitInfinityCopyUnit1() {
+        cpj = cpl;
+    }
+    internal static double abs(double _X) {
+        double result = fabs(_X);
+        return result;
+    }
+    /// <summary>
+    /// Stores the container pointer in the first 4 bytes of self.
+    /// </summary>
+    internal static unsafe std._Aux_cont* AuxContInit(std._Aux_cont* self, std._Container_base_aux* _Pcont) {
+        *(int*)self = (int)_Pcont;
+        return self;
+    }
+    internal static unsafe std._Container_base_aux* AuxContGetContainer(std._Aux_cont* self) {
+        std._Container_base_aux* container = (std._Container_base_aux*)(*(int*)self);
+        return container;
+    }
+    internal static unsafe std._Container_base_aux* ContainerBaseAuxInit(std._Container_base_aux* self) {
+        return self;
+    }
+    internal static unsafe void ContainerBaseAuxDestroy(std._Container_base_aux* self) {
+    }
+    /// <summary>
+    /// A freshly built iterator has no owner. IteratorHasContainer reports false until it adopts
+    /// one.
+    /// </summary>
+    internal static unsafe std._Iterator_base_aux* IteratorBaseAuxInit(std._Iterator_base_aux* self) {
+        *(int*)self = 0;
+        return self;
+    }
+    /// <summary>
+    /// Copies the container's first field, which is its owner link, into the iterator.
+    /// </summary>
+    internal static unsafe void IteratorBaseAuxAdopt(std._Iterator_base_aux* self, std._Container_base_aux* _Pcont) {
+        *(int*)self = *(int*)_Pcont;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorSameContainer(std._Iterator_base_aux* self, std._Iterator_base_aux* _Other) {
+        int same;
+        if (*(int*)self == *(int*)_Other) {
+            same = 1;
+        } else {
+            same = 0;
+        }
+        bool result = same != 0;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorHasContainer(std._Iterator_base_aux* self) {
+        int hasContainer;
+        if (*(int*)self != 0) {
+            hasContainer = 1;
+        } else {
+            hasContainer = 0;
+        }
+        bool result = hasContainer != 0;
+        return result;
+    }
+    /// <summary>
+    /// Placement form: returns _Where unchanged and allocates nothing. The matching delete frees
+    /// nothing.
+    /// </summary>
+    internal static unsafe void* @new(uint __unnamed000, void* _Where) {
+        void* result = _Where;
+        return result;
+    }
+    internal static unsafe void delete(void* pointer, void* place) {
+    }
+    internal static unsafe void BadWeakPtrDestroy(std.tr1.bad_weak_ptr* self) {
+        djo((std.exception*)self);
+    }
+    /// <summary>
+    /// Always returns null, so no deleter is ever found, whatever the type.
+    /// </summary>
+    internal static unsafe void* RefCountGetDeleter(std.tr1._Ref_count_base* self, type_info* type) {
+        void* result = null;
+        return result;
+    }
+    internal static void InitConst32Unit1() {
+        cpf = 32;
+    }
+    internal static unsafe color* ColorInit(color* self) {
+        return self;
+    }
+    
+    internal static unsafe void TextureDestroy(Texture* self) {
+    }
+    /// <summary>
+    /// The texture embedded at offset 144 is torn down together with the material.
+    /// </summary>
+    internal static unsafe void SurfaceMaterialDestroy(SurfaceMaterial* self) {
+        TextureDestroy((Texture*)((nint)self + 144));
+    }
+
+    /// <summary>
+    /// The member at offset 212 is destroyed first, and then the base part at the same address.
+    /// </summary>
+    internal static unsafe void SphereDestroy(Sphere* self) {
+        ioj((Sphere*)((nint)self + 212));
+        ioh((IGeometryObject*)((nint)self + 212));
+    }
+    internal static void InitConst32Unit1Second() {
+        cpd = 32;
+    }
+
+    /// <summary>
+    /// The material embedded at offset 40 owns the only teardown work here.
+    /// </summary>
+    internal static unsafe void IntersectPropertiesDestroy(IntersectProperties* self) {
+        SurfaceMaterialDestroy((SurfaceMaterial*)((nint)self + 40));
+    }
+    /// <summary>
+    /// The vector holds first, last and end pointers at offsets 12, 16 and 20. Elements are 4-byte
+    /// pointers, so the byte distance &gt;&gt; 2 gives the count. For example, 24 bytes is 6
+    /// elements.
+    /// </summary>
+    internal static unsafe uint GeometryVectorSize(std.lm* self) {
+        uint size = (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 12) >> 2);
+        return size;
+    }
+    /// <summary>
+    /// An index at or past the size is reported as an invalid parameter. The element address is
+    /// first + _Pos * 4.
+    /// </summary>
+    internal static unsafe IGeometryObject** GeometryVectorAt(std.lm* self, uint _Pos) {
+        if (_Pos >= GeometryVectorSize(self)) {
+            _invalid_parameter_noinfo();
+        }
+        IGeometryObject** element = (IGeometryObject**)(*(int*)((nint)self + 12) + (int)(_Pos * 4u));
+        return element;
+    }
+    internal static unsafe uint LightVectorSize(std.ln* self) {
+        uint size = (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 12) >> 2);
+        return size;
+    }
+    internal static unsafe Light** LightVectorAt(std.ln* self, uint _Pos) {
+        if (_Pos >= LightVectorSize(self)) {
+            _invalid_parameter_noinfo();
+        }
+        Light** element = (Light**)(*(int*)((nint)self + 12) + (int)(_Pos * 4u));
+        return element;
+    }
+    internal static unsafe void DestroyLrContainer(std.lr* self) {
+        iqd((std.lx*)self);
+    }
+    internal static unsafe void DestroyLvContainer(std.lv* self) {
+        iqm((std.lz*)self);
+    }
+    /// <summary>
+    /// A null first pointer means no storage at all, so the capacity is 0 and the end pointer is
+    /// not read.
+    /// </summary>
+    internal static unsafe uint GeometryVectorCapacity(std.lm* self) {
+        int capacity;
+        if (*(int*)((nint)self + 12) == 0) {
+            capacity = 0;
+        } else {
+            capacity = *(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2;
+        }
+        uint result = (uint)capacity;
+        return result;
+    }
+    internal static unsafe std.lw* GeometryVectorEnd(std.lm* self, std.lw* result) {
+        GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
+        std.lw* iterator = result;
+        return iterator;
+    }
+    /// <summary>
+    /// Resets all three pointers before allocating, so a zero request leaves an empty vector and
+    /// returns false. On success, last starts equal to first (empty), and end marks _Capacity slots
+    /// of 4 bytes each.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool GeometryVectorBuy(std.lm* self, uint _Capacity) {
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+        bool allocated;
+        if (_Capacity == 0u) {
+            allocated = false;
+        } else {
+            if (GeometryVectorMaxSize(self) < _Capacity) {
+                iqs();
+            } else {
+                *(int*)((nint)self + 12) = (int)GeometryAllocatorAllocate((std.lo*)((nint)self + 8), _Capacity);
+                *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
+                *(int*)((nint)self + 20) = *(int*)((nint)self + 12) + (int)_Capacity * 4;
+            }
+            allocated = true;
+        }
+        return allocated;
+    }
+    /// <summary>
+    /// Destroys the live range [first, last) and then frees the whole block [first, end). The three
+    /// pointers are zeroed afterward, so calling this again, or calling it on an empty vector, does
+    /// nothing.
+    /// </summary>
+    internal static unsafe void GeometryVectorTidy(std.lm* self) {
+        if (*(int*)((nint)self + 12) != 0) {
+            GeometryVectorDestroyRange(self, (IGeometryObject**)(*(int*)((nint)self + 12)), (IGeometryObject**)(*(int*)((nint)self + 16)));
+            GeometryAllocatorDeallocate((std.lo*)((nint)self + 8), (IGeometryObject**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
+        }
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+    }
+    /// <summary>
+    /// Fills _Count slots starting at _Ptr with *_Val and returns the address one past the last
+    /// slot written.
+    /// </summary>
+    internal static unsafe IGeometryObject** GeometryVectorFill(std.lm* self, IGeometryObject** _Ptr, uint _Count, IGeometryObject** _Val) {
+        iry(_Ptr, _Count, _Val, (std.lo*)((nint)self + 8));
+        IGeometryObject** end = (IGeometryObject**)((nint)_Ptr + (int)(_Count * 4u));
+        return end;
+    }
+    internal static unsafe std.lo* GeometryAllocatorInit(std.lo* self) {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.lo* GeometryAllocatorInit(std.lo* self, std.lo* other) {
+        return self;
+    }
+    internal static unsafe uint LightVectorCapacity(std.ln* self) {
+        int capacity;
+        if (*(int*)((nint)self + 12) == 0) {
+            capacity = 0;
+        } else {
+            capacity = *(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2;
+        }
+        uint result = (uint)capacity;
+        return result;
+    }
+    internal static unsafe std.ly* LightVectorEnd(std.ln* self, std.ly* result) {
+        LightIteratorInit(result, (Light**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
+        std.ly* iterator = result;
+        return iterator;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool LightVectorBuy(std.ln* self, uint _Capacity) {
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+        bool allocated;
+        if (_Capacity == 0u) {
+            allocated = false;
+        } else {
+            if (LightVectorMaxSize(self) < _Capacity) {
+                irb();
+            } else {
+                *(int*)((nint)self + 12) = (int)LightAllocatorAllocate((std.ls*)((nint)self + 8), _Capacity);
+                *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
+                *(int*)((nint)self + 20) = *(int*)((nint)self + 12) + (int)_Capacity * 4;
+            }
+            allocated = true;
+        }
+        return allocated;
+    }
+    /// <summary>
+    /// Same layout and rules as GeometryVectorTidy, with Light pointers.
+    /// </summary>
+    internal static unsafe void LightVectorTidy(std.ln* self) {
+        if (*(int*)((nint)self + 12) != 0) {
+            LightVectorDestroyRange(self, (Light**)(*(int*)((nint)self + 12)), (Light**)(*(int*)((nint)self + 16)));
+            LightAllocatorDeallocate((std.ls*)((nint)self + 8), (Light**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
+        }
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+    }
+    internal static unsafe Light** LightVectorFill(std.ln* self, Light** _Ptr, uint _Count, Light** _Val) {
+        irz(_Ptr, _Count, _Val, (std.ls*)((nint)self + 8));
+        Light** end = (Light**)((nint)_Ptr + (int)(_Count * 4u));
+        return end;
+    }
+    internal static unsafe std.ls* LightAllocatorInit(std.ls* self) {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.ls* LightAllocatorInit(std.ls* self, std.ls* other) {
+        return self;
+    }
+    
+    internal static unsafe std.lw* GeometryVectorBegin(std.lm* self, std.lw* result) {
+        GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
+        std.lw* iterator = result;
+        return iterator;
+    }
+    internal static unsafe uint GeometryVectorMaxSize(std.lm* self) {
+        uint maxSize = GeometryAllocatorMaxSize((std.lo*)((nint)self + 8));
+        return maxSize;
+    }
+    internal static unsafe void GeometryVectorDestroyRange(std.lm* self, IGeometryObject** _First, IGeometryObject** _Last) {
+        isa(_First, _Last, (std.lo*)((nint)self + 8));
+    }
+
+    internal static unsafe void GeometryAllocatorDeallocate(std.lo* self, IGeometryObject** _Ptr, uint __unnamed001) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe IGeometryObject** GeometryAllocatorAllocate(std.lo* self, uint _Count) {
+        IGeometryObject** memory = isf(_Count, 0);
+        return memory;
+    }
+
+    internal static unsafe void AuxAllocatorDeallocate(std.ma* self, std._Aux_cont* _Ptr, uint __unnamed001) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe std.ly* LightVectorBegin(std.ln* self, std.ly* result) {
+        LightIteratorInit(result, (Light**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
+        std.ly* iterator = result;
+        return iterator;
+    }
+    internal static unsafe uint LightVectorMaxSize(std.ln* self) {
+        uint maxSize = LightAllocatorMaxSize((std.ls*)((nint)self + 8));
+        return maxSize;
+    }
+    internal static unsafe void LightVectorDestroyRange(std.ln* self, Light** _First, Light** _Last) {
+        isk(_First, _Last, (std.ls*)((nint)self + 8));
+    }
+
+    internal static unsafe void LightAllocatorDeallocate(std.ls* self, Light** _Ptr, uint __unnamed001) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe Light** LightAllocatorAllocate(std.ls* self, uint _Count) {
+        Light** memory = isp(_Count, 0);
+        return memory;
+    }
+    internal static unsafe std.lw* GeometryIteratorInit(std.lw* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
+        GeometryConstIteratorInit((std.lb*)self, _Ptr, _Pvector);
+        return self;
+    }
+    /// <summary>
+    /// Both iterators must share one container. The result is an element count, not a byte count.
+    /// For example, positions 0x100 and 0x10C give 12 &gt;&gt; 2 = 3.
+    /// </summary>
+    internal static unsafe int GeometryConstIteratorDifference(std.lb* self, std.lb* _Right) {
+        if (!IteratorHasContainer((std._Iterator_base_aux*)self) || !IteratorSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
+            _invalid_parameter_noinfo();
+        }
+        int difference = *(int*)((nint)self + 4) - *(int*)((nint)_Right + 4) >> 2;
+        return difference;
+    }
+    internal static unsafe std.ly* LightIteratorInit(std.ly* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
+        LightConstIteratorInit((std.lc*)self, _Ptr, _Pvector);
+        return self;
+    }
+    /// <summary>
+    /// Same rule as GeometryConstIteratorDifference.
+    /// </summary>
+    internal static unsafe int LightConstIteratorDifference(std.lc* self, std.lc* _Right) {
+        if (!IteratorHasContainer((std._Iterator_base_aux*)self) || !IteratorSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
+            _invalid_parameter_noinfo();
+        }
+        int difference = *(int*)((nint)self + 4) - *(int*)((nint)_Right + 4) >> 2;
+        return difference;
+    }
+    /// <summary>
+    /// 1073741823 is 2^30 - 1. Multiplied by the 4-byte element size it gives 4294967292, which
+    /// still fits in 32 bits, so byte sizes computed from a count up to this limit cannot overflow.
+    /// </summary>
+    internal static unsafe uint GeometryAllocatorMaxSize(std.lo* self) {
+        uint count = 1073741823u;
+        uint chosen;
+        if (0u < count) {
+            chosen = count;
+        } else {
+            chosen = 1u;
+        }
+        uint result = chosen;
+        return result;
+    }
+    internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.ma* self, uint _Count) {
+        std._Aux_cont* memory = isq(_Count, 0);
+        return memory;
+    }
+    /// <summary>
+    /// Same limit as GeometryAllocatorMaxSize, for Light pointers.
+    /// </summary>
+    internal static unsafe uint LightAllocatorMaxSize(std.ls* self) {
+        uint count = 1073741823u;
+        uint chosen;
+        if (0u < count) {
+            chosen = count;
+        } else {
+            chosen = 1u;
+        }
+        uint result = chosen;
+        return result;
+    }
+    internal static unsafe std.lw* GeometryIteratorAdvance(std.lw* self, int _Off) {
+        GeometryConstIteratorAdvance((std.lb*)self, _Off);
+        std.lw* result = self;
+        return result;
+    }
+    /// <summary>
+    /// An iterator must belong to a vector, and its pointer must lie in [first, last]. The last
+    /// pointer itself is allowed, so an end iterator is valid. The owner is stored at offset 0 and
+    /// the position at offset 4.
+    /// </summary>
+    internal static unsafe std.lb* GeometryConstIteratorInit(std.lb* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
+        GeometryRanitInit((std.mb*)self);
+        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
+            _invalid_parameter_noinfo();
+        }
+        IteratorBaseAuxAdopt((std._Iterator_base_aux*)self, _Pvector);
+        *(int*)((nint)self + 4) = (int)_Ptr;
+        return self;
+    }
+    internal static unsafe std.ly* LightIteratorAdvance(std.ly* self, int _Off) {
+        LightConstIteratorAdvance((std.lc*)self, _Off);
+        std.ly* result = self;
+        return result;
+    }
+    /// <summary>
+    /// Same rule as GeometryConstIteratorInit: the pointer must lie in [first, last] of a vector
+    /// that is not null.
+    /// </summary>
+    internal static unsafe std.lc* LightConstIteratorInit(std.lc* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
+        LightRanitInit((std.mc*)self);
+        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
+            _invalid_parameter_noinfo();
+        }
+        IteratorBaseAuxAdopt((std._Iterator_base_aux*)self, _Pvector);
+        *(int*)((nint)self + 4) = (int)_Ptr;
+        return self;
+    }
+    internal static unsafe std.mb* GeometryRanitInit(std.mb* self) {
+        GeometryIteratorBaseInit((std.md*)self);
+        return self;
+    }
+    internal static unsafe std.mc* LightRanitInit(std.mc* self) {
+        LightIteratorBaseInit((std.me*)self);
+        return self;
+    }
+    internal static unsafe std.md* GeometryIteratorBaseInit(std.md* self) {
+        IteratorBaseAuxInit((std._Iterator_base_aux*)self);
+        return self;
+    }
+    internal static unsafe std.me* LightIteratorBaseInit(std.me* self) {
+        IteratorBaseAuxInit((std._Iterator_base_aux*)self);
+        return self;
+    }
+    /// <summary>
+    /// The new position, pointer + _Off * 4, must stay within [first, last] of the owning vector.
+    /// Moving to last is allowed, but stepping before first or past last is reported as an invalid
+    /// parameter.
+    /// </summary>
+    internal static unsafe std.lb* GeometryConstIteratorAdvance(std.lb* self, int _Off) {
+        if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
+            _invalid_parameter_noinfo();
+        }
+        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 12))) {
+            _invalid_parameter_noinfo();
+        }
+        *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
+        std.lb* result = self;
+        return result;
+    }
+    /// <summary>
+    /// Same bounds rule as GeometryConstIteratorAdvance.
+    /// </summary>
+    internal static unsafe std.lc* LightConstIteratorAdvance(std.lc* self, int _Off) {
+        if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
+            _invalid_parameter_noinfo();
+        }
+        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 12))) {
+            _invalid_parameter_noinfo();
+        }
+        *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
+        std.lc* result = self;
+        return result;
+    }
+    internal static unsafe IGeometryObject** GeometryVectorCopyRange(std.lm* self, IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Ptr) {
+        IGeometryObject** end = isv(_First, _Last, _Ptr, (std.lo*)((nint)self + 8));
+        return end;
+    }
+    internal static unsafe std.ma* AuxAllocatorFromGeometry(std.ma* self, std.lo* other) {
+        return self;
+    }
+    internal static unsafe Light** LightVectorCopyRange(std.ln* self, Light** _First, Light** _Last, Light** _Ptr) {
+        Light** end = itb(_First, _Last, _Ptr, (std.ls*)((nint)self + 8));
+        return end;
+    }
+    internal static unsafe std.ma* AuxAllocatorFromLight(std.ma* self, std.ls* other) {
+        return self;
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag GeometryPtrCategory(IGeometryObject*** first, IGeometryObject*** second) {
+        std._Scalar_ptr_iterator_tag result, tag;
+        result = tag;
+        return result;
+    }
+    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.lo* __unnamed003,
+        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        ith(_First, _Count, _Val);
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag LightPtrCategory(Light*** first, Light*** second) {
+        std._Scalar_ptr_iterator_tag result, tag;
+        result = tag;
+        return result;
+    }
+    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.ls* __unnamed003,
+        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        iti(_First, _Count, _Val);
+    }
+    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.lo* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    }
+    internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It) {
+        IGeometryObject** result;
+        std._Unchanged_checked_iterator_base_type_tag tag;
+        result = GeometryCheckedBase(_It, tag);
+        return result;
+    }
+    /// <summary>
+    /// Writes *_Val into every slot of [_First, _Last). An empty range writes nothing.
+    /// </summary>
+    internal static unsafe void GeometryFill(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Val) {
+        while ((nint)_First != (nint)_Last) {
+            *(int*)_First = *(int*)_Val;
+            _First = (IGeometryObject**)((nint)_First + 4);
+        }
+    }
+    internal static unsafe std.random_access_iterator_tag* GeometryIteratorCategory(std.random_access_iterator_tag* result, IGeometryObject*** first, IGeometryObject*** second) {
+        std.random_access_iterator_tag* tag = result;
+        return tag;
+    }
+    internal static unsafe std._Undefined_move_tag GeometryMoveCategory(IGeometryObject*** iterator) {
+        std._Undefined_move_tag result, tag;
+        result = tag;
+        return result;
+    }
+    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.ls* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    }
+    internal static unsafe Light** LightCheckedBase(Light*** _It) {
+        Light** result;
+        std._Unchanged_checked_iterator_base_type_tag tag;
+        result = LightCheckedBase(_It, tag);
+        return result;
+    }
+    internal static unsafe void LightFill(Light** _First, Light** _Last, Light** _Val) {
+        while ((nint)_First != (nint)_Last) {
+            *(int*)_First = *(int*)_Val;
+            _First = (Light**)((nint)_First + 4);
+        }
+    }
+    internal static unsafe std.random_access_iterator_tag* LightIteratorCategory(std.random_access_iterator_tag* result, Light*** first, Light*** second) {
+        std.random_access_iterator_tag* tag = result;
+        return tag;
+    }
+    internal static unsafe std._Undefined_move_tag LightMoveCategory(Light*** iterator) {
+        std._Undefined_move_tag result, tag;
+        result = tag;
+        return result;
+    }
+    internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al,
+        std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        IGeometryObject** result = itr(_First, _Last, _Dest, _Al);
+        return result;
+    }
+    internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+        IGeometryObject** result = *_It;
+        return result;
+    }
+    /// <summary>
+    /// _Dest is the end of the target range, and the copy lands just before it. memmove_s tolerates
+    /// overlap, which lets elements shift toward higher addresses within one buffer. A count of 0
+    /// copies nothing and returns _Dest.
+    /// </summary>
+    internal static unsafe IGeometryObject** GeometryCopyBackward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest,
+        std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        int count = (int)((nint)_Last - (nint)_First >> 2);
+        IGeometryObject** start = (IGeometryObject**)((nint)_Dest - count * 4);
+        if (count > 0) {
+            memmove_s((void*)start, (uint)(count * 4), (void*)_First, (uint)(count * 4));
+        }
+        IGeometryObject** result = start;
+        return result;
+    }
+    internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al, std._Undefined_move_tag __unnamed004,
+        std._Range_checked_iterator_tag __unnamed005) {
+        Light** result = its(_First, _Last, _Dest, _Al);
+        return result;
+    }
+    internal static unsafe Light** LightCheckedBase(Light*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+        Light** result = *_It;
+        return result;
+    }
+    /// <summary>
+    /// Same rule as GeometryCopyBackward, for Light pointers.
+    /// </summary>
+    internal static unsafe Light** LightCopyBackward(Light** _First, Light** _Last, Light** _Dest, std.random_access_iterator_tag __unnamed003,
+        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        int count = (int)((nint)_Last - (nint)_First >> 2);
+        Light** start = (Light**)((nint)_Dest - count * 4);
+        if (count > 0) {
+            memmove_s((void*)start, (uint)(count * 4), (void*)_First, (uint)(count * 4));
+        }
+        Light** result = start;
+        return result;
+    }
+    internal static unsafe std.random_access_iterator_tag* GeometryIteratorCategory(std.random_access_iterator_tag* result, IGeometryObject*** iterator) {
+        std.random_access_iterator_tag* tag = result;
+        return tag;
+    }
+    internal static unsafe std.random_access_iterator_tag* LightIteratorCategory(std.random_access_iterator_tag* result, Light*** iterator) {
+        std.random_access_iterator_tag* tag = result;
+        return tag;
+    }
+    /// <summary>
+    /// Writes *_Val into _Count consecutive 4-byte slots. A count of 0 writes nothing.
+    /// </summary>
+    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std._Range_checked_iterator_tag __unnamed003) {
+        while (0u < _Count) {
+            *(int*)_First = *(int*)_Val;
+            _Count = _Count - 1u;
+            _First = (IGeometryObject**)((nint)_First + 4);
+        }
+    }
+    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std._Range_checked_iterator_tag __unnamed003) {
+        while (0u < _Count) {
+            *(int*)_First = *(int*)_Val;
+            _Count = _Count - 1u;
+            _First = (Light**)((nint)_First + 4);
+        }
+    }
+    /// <summary>
+    /// Copies [_First, _Last) to _Dest and returns one past the last written slot. For example, 3
+    /// elements returns _Dest + 12 bytes.
+    /// </summary>
+    internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* __unnamed003,
+        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
+        IGeometryObject** result;
+        IGeometryObject** end = (IGeometryObject**)((nint)_Dest + (int)(count * 4u));
+        if (count > 0u) {
+            memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
+        }
+        result = end;
+        return result;
+    }
+    /// <summary>
+    /// Same rule as GeometryCopyForward, for Light pointers.
+    /// </summary>
+    internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.ls* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004,
+        std._Range_checked_iterator_tag __unnamed005) {
+        uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
+        Light** result;
+        Light** end = (Light**)((nint)_Dest + (int)(count * 4u));
+        if (count > 0u) {
+            memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
+        }
+        result = end;
+        return result;
+    }
+    internal static void InitYesUnit2() {
+        ctf = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitNoUnit2() {
+        ctd = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitMaybeUnit2() {
+        ctb = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitNoAccessUnit2() {
+        csz = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitReadUnit2() {
+        csx = vc_attributes.AccessType.Read;
+    }
+    internal static void InitWriteUnit2() {
+        csv = vc_attributes.AccessType.Write;
+    }
+    internal static void InitReadWriteUnit2() {
+        cst = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinityUnit2() {
+        csp = double.PositiveInfinity;
+    }
+    internal static void InitInfinityCopyUnit2() {
+        csn = csp;
+    }
+    internal static void InitConst32Unit2() {
+        csl = 32;
+    }
+    /// <summary>
+    /// Each channel is truncated to an int and then keeps only its low 8 bits. For example, 200.7
+    /// becomes 200, while 300.0 becomes 44. Channel doubles are read at offsets 0, 8 and 16, and
+    /// the bytes are written in that same order.
+    /// </summary>
+    internal static unsafe Pixel* PixelFromColor(Pixel* self, color* _color) {
+        *(byte*)self = (byte)(sbyte)(int)(*(double*)_color);
+        *(byte*)((nint)self + 1) = (byte)(sbyte)(int)(*(double*)((nint)_color + 8));
+        *(byte*)((nint)self + 2) = (byte)(sbyte)(int)(*(double*)((nint)_color + 16));
+        return self;
+    }
+    internal static void InitConst32Unit2Second() {
+        csj = 32;
+    }
+    /// <summary>
+    /// Same order as SphereDestroy, using offset 204.
+    /// </summary>
+    internal static unsafe void PlaneDestroy(Plane* self) {
+        iyx((Plane*)((nint)self + 204));
+        ioh((IGeometryObject*)((nint)self + 204));
+    }
+    /// <summary>
+    /// The destructor body always runs. Bit 0 of flags decides whether the memory is also freed.
+    /// The pointer is returned in both cases.
+    /// </summary>
+    internal static unsafe void* GeometrySceneGroupDeletingDestroy(GeometrySceneGroup* self, uint flags) {
+        ipe(self);
+        if ((flags & 1u) != 0u) {
+            delete((void*)self);
+        }
+        void* result = (void*)self;
+        return result;
+    }
+    /// <summary>
+    /// Same flag rule as GeometrySceneGroupDeletingDestroy.
+    /// </summary>
+    internal static unsafe void* PPMImageDeletingDestroy(PPMImage* self, uint flags) {
+        izd(self);
+        if ((flags & 1u) != 0u) {
+            delete((void*)self);
+        }
+        void* result = (void*)self;
+        return result;
+    }
+    /// <summary>
+    /// Windows Forms needs a single-threaded apartment. Visual styles and text rendering must be
+    /// set before the first form is created. Run blocks until the form closes, and the exit code is
+    /// always 0.
+    /// </summary>
+    [System.STAThread]
+    internal static int main(string[] args) {
+        int exitCode = 0;
+        System.Windows.Forms.Application.EnableVisualStyles();
+        System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+        System.Windows.Forms.Application.Run(new sGUIRayTracer.Form1());
+        exitCode = 0;
+        return exitCode;
+    }
+    internal static unsafe void DestroyMqContainer(std.mq* self) {
+        izh((std.mr*)self);
+    }
+    /// <summary>
+    /// Pixel elements are 3 bytes, so counts come from dividing by 3 rather than shifting. For
+    /// example, a 30-byte block is 10 pixels. The pointers are zeroed afterward, so a repeated call
+    /// does nothing.
+    /// </summary>
+    internal static unsafe void PixelVectorTidy(std.mp* self) {
+        if (*(int*)((nint)self + 12) != 0) {
+            PixelVectorDestroyRange(self, (Pixel*)(*(int*)((nint)self + 12)), (Pixel*)(*(int*)((nint)self + 16)));
+            PixelAllocatorDeallocate((std.ms*)((nint)self + 8), (Pixel*)(*(int*)((nint)self + 12)), (uint)((*(int*)((nint)self + 20) - *(int*)((nint)self + 12)) / 3));
+        }
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+    }
+    internal static unsafe void PixelVectorDestroyRange(std.mp* self, Pixel* _First, Pixel* _Last) {
+        izn(_First, _Last, (std.ms*)((nint)self + 8));
+    }
+    internal static unsafe void PixelAllocatorDeallocate(std.ms* self, Pixel* _Ptr, uint __unnamed001) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe void InitZeroFieldA() {
+        alm = 0;
+    }
+    internal static unsafe void InitZeroFieldB() {
+        afj = 0;
+    }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag PixelPtrCategory(Pixel** first, Pixel** second) {
+        std._Nonscalar_ptr_iterator_tag result, tag;
+        result = tag;
+        return result;
+    }
+    /// <summary>
+    /// Steps 3 bytes per pixel, which matches the element size used in PixelVectorTidy.
+    /// </summary>
+    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.ms* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+        while ((nint)_First != (nint)_Last) {
+            PixelAllocatorDestroy(_Al, _First);
+            _First = (Pixel*)((nint)_First + 3);
+        }
+    }
+    internal static unsafe void PixelAllocatorDestroy(std.ms* self, Pixel* _Ptr) {
+        PixelDestroy(_Ptr);
+    }
+    internal static unsafe void PixelDestroy(Pixel* _Ptr) {
+    }
+    internal static void InitYesUnit3() {
+        cun = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitNoUnit3() {
+        cul = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitMaybeUnit3() {
+        cuj = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitNoAccessUnit3() {
+        cuh = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitReadUnit3() {
+        cuf = vc_attributes.AccessType.Read;
+    }
+    internal static void InitWriteUnit3() {
+        cud = vc_attributes.AccessType.Write;
+    }
+    internal static void InitReadWriteUnit3() {
+        cub = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinityUnit3() {
+        ctz = double.PositiveInfinity;
+    }
+    internal static void InitInfinityCopyUnit3() {
+        ctx = ctz;
+    }
+    internal static void InitConst32Unit3() {
+        ctt = 32;
+    }
+    internal static void InitYesUnit4() {
+        cvu = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitNoUnit4() {
+        cvs = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitMaybeUnit4() {
+        cvq = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitNoAccessUnit4() {
+        cvo = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitReadUnit4() {
+        cvm = vc_attributes.AccessType.Read;
+    }
+    internal static void InitWriteUnit4() {
+        cvk = vc_attributes.AccessType.Write;
+    }
+    internal static void InitReadWriteUnit4() {
+        cvi = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinityUnit4() {
+        cvg = double.PositiveInfinity;
+    }
+    internal static void InitInfinityCopyUnit4() {
+        cve = cvg;
+    }
+    internal static void InitConst32Unit4() {
+        cva = 32;
+    }
+    internal static void InitYesUnit5() {
+        cwz = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitNoUnit5() {
+        cwx = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitMaybeUnit5() {
+        cwv = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitNoAccessUnit5() {
+        cwt = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitReadUnit5() {
+        cwr = vc_attributes.AccessType.Read;
+    }
+    internal static void InitWriteUnit5() {
+        cwp = vc_attributes.AccessType.Write;
+    }
+    internal static void InitReadWriteUnit5() {
+        cwn = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinityUnit5() {
+        cwl = double.PositiveInfinity;
+    }
+    internal static void InitInfinityCopyUnit5() {
+        cwj = cwl;
+    }
+}
