@@ -1,0 +1,206 @@
+/// <summary>
+/// The vectors of IGeometryObject* (std.lm), of Light* (std.ln) and of Pixel (std.mp): the members
+/// their checked iterators and allocators call, and their construction, growth and destruction.
+/// </summary>
+internal partial class Module1 {
+    /// <summary>
+    /// The container an iterator belongs to, found through its _Aux_cont; null when it has none.
+    /// </summary>
+    internal static unsafe std._Container_base_aux* inq(std._Iterator_base_aux* self) {
+        std._Container_base_aux* container = null;
+        if (*(int*)self != 0) {
+            container = AuxContGetContainer((std._Aux_cont*)(*(int*)self));
+        }
+        return container;
+    }
+    /// <summary>
+    /// Gives the container's _Aux_cont at +0 back to its allocator at +4 and clears +0.
+    /// </summary>
+    internal static unsafe void iqd(std.lx* self) {
+        AuxAllocatorDeallocate((std.ma*)((nint)self + 4), (std._Aux_cont*)(*(int*)self), 1u);
+        *(int*)self = 0;
+    }
+    internal static unsafe void iqm(std.lz* self) {
+        iqd((std.lx*)self);
+    }
+    internal static unsafe void izh(std.mr* self) {
+        iqd((std.lx*)self);
+    }
+    /// <summary>
+    /// The vector's length error.
+    /// </summary>
+    internal static void iqs() {
+        throw new System.InvalidOperationException("vector<T> too long");
+    }
+    internal static void irb() {
+        iqs();
+    }
+    /// <summary>
+    /// Allocates _Count 4-byte elements. A count whose byte size does not fit in 32 bits is an
+    /// OutOfMemoryException.
+    /// </summary>
+    internal static unsafe IGeometryObject** isf(uint _Count, int __unnamed001) {
+        if (uint.MaxValue / 4u < _Count) {
+            throw new System.OutOfMemoryException();
+        }
+        IGeometryObject** memory = (IGeometryObject**)@new(_Count * 4u);
+        return memory;
+    }
+    internal static unsafe Light** isp(uint _Count, int __unnamed001) {
+        Light** memory = (Light**)isf(_Count, 0);
+        return memory;
+    }
+    internal static unsafe std._Aux_cont* isq(uint _Count, int __unnamed001) {
+        std._Aux_cont* memory = (std._Aux_cont*)isf(_Count, 0);
+        return memory;
+    }
+    /// <summary>
+    /// Uninitialized fill of _Count slots with *_Val.
+    /// </summary>
+    internal static unsafe void iry(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.lo* _Al) {
+        std._Range_checked_iterator_tag tag;
+        GeometryFillCount(_First, _Count, _Val, _Al, GeometryPtrCategory(&_First, &_First), tag);
+    }
+    internal static unsafe void irz(Light** _First, uint _Count, Light** _Val, std.ls* _Al) {
+        std._Range_checked_iterator_tag tag;
+        LightFillCount(_First, _Count, _Val, _Al, LightPtrCategory(&_First, &_First), tag);
+    }
+    internal static unsafe void ith(IGeometryObject** _First, uint _Count, IGeometryObject** _Val) {
+        std._Range_checked_iterator_tag tag;
+        GeometryFillCount(_First, _Count, _Val, tag);
+    }
+    internal static unsafe void iti(Light** _First, uint _Count, Light** _Val) {
+        std._Range_checked_iterator_tag tag;
+        LightFillCount(_First, _Count, _Val, tag);
+    }
+    internal static unsafe void isa(IGeometryObject** _First, IGeometryObject** _Last, std.lo* _Al) {
+        GeometryDestroyRange(_First, _Last, _Al, GeometryPtrCategory(&_First, &_Last));
+    }
+    internal static unsafe void isk(Light** _First, Light** _Last, std.ls* _Al) {
+        LightDestroyRange(_First, _Last, _Al, LightPtrCategory(&_First, &_Last));
+    }
+    /// <summary>
+    /// Uninitialized move of [_First, _Last) to _Dest; returns one past the last slot written.
+    /// </summary>
+    internal static unsafe IGeometryObject** isv(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al) {
+        std._Range_checked_iterator_tag tag;
+        IGeometryObject** result = GeometryMove(_First, _Last, _Dest, _Al, GeometryMoveCategory(&_First), tag);
+        return result;
+    }
+    internal static unsafe Light** itb(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al) {
+        std._Range_checked_iterator_tag tag;
+        Light** result = LightMove(_First, _Last, _Dest, _Al, LightMoveCategory(&_First), tag);
+        return result;
+    }
+    /// <summary>
+    /// Uninitialized copy of [_First, _Last) to _Dest; returns one past the last slot written.
+    /// </summary>
+    internal static unsafe IGeometryObject** itr(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al) {
+        std._Range_checked_iterator_tag tag;
+        IGeometryObject** result = GeometryCopyForward(_First, _Last, _Dest, _Al, GeometryPtrCategory(&_First, &_Dest), tag);
+        return result;
+    }
+    internal static unsafe Light** its(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al) {
+        std._Range_checked_iterator_tag tag;
+        Light** result = LightCopyForward(_First, _Last, _Dest, _Al, LightPtrCategory(&_First, &_Dest), tag);
+        return result;
+    }
+    internal static unsafe void izn(Pixel* _First, Pixel* _Last, std.ms* _Al) {
+        PixelDestroyRange(_First, _Last, _Al, PixelPtrCategory(&_First, &_Last));
+    }
+    /// <summary>
+    /// Builds an empty vector whose _Aux_cont points back at it, so that its iterators have an
+    /// owner. It is torn down with GeometryVectorTidy and then DestroyLrContainer.
+    /// </summary>
+    internal static unsafe std.lm* GeometryVectorInit(std.lm* self) {
+        GeometryAllocatorInit((std.lo*)((nint)self + 8));
+        AuxAllocatorFromGeometry((std.ma*)((nint)self + 4), (std.lo*)((nint)self + 8));
+        ContainerBaseAuxInit((std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        GeometryVectorBuy(self, 0u);
+        return self;
+    }
+    /// <summary>
+    /// Appends *_Val. A full vector grows to capacity + capacity / 2 (at least size + 1): the old
+    /// elements move to the new block, and the old block is destroyed and freed.
+    /// </summary>
+    internal static unsafe void GeometryVectorPushBack(std.lm* self, IGeometryObject** _Val) {
+        uint size = GeometryVectorSize(self);
+        uint capacity = GeometryVectorCapacity(self);
+        if (size < capacity) {
+            *(int*)((nint)self + 16) = (int)GeometryVectorFill(self, (IGeometryObject**)(*(int*)((nint)self + 16)), 1u, _Val);
+        } else {
+            if (GeometryVectorMaxSize(self) - capacity / 2u < capacity) {
+                capacity = 0u;
+            } else {
+                capacity = capacity + capacity / 2u;
+            }
+            if (capacity < size + 1u) {
+                capacity = size + 1u;
+            }
+            if (GeometryVectorMaxSize(self) < capacity) {
+                iqs();
+            }
+            IGeometryObject** block = GeometryAllocatorAllocate((std.lo*)((nint)self + 8), capacity);
+            IGeometryObject** last = GeometryVectorCopyRange(self, (IGeometryObject**)(*(int*)((nint)self + 12)), (IGeometryObject**)(*(int*)((nint)self + 16)), block);
+            last = GeometryVectorFill(self, last, 1u, _Val);
+            GeometryVectorTidy(self);
+            *(int*)((nint)self + 12) = (int)block;
+            *(int*)((nint)self + 16) = (int)last;
+            *(int*)((nint)self + 20) = (int)block + (int)capacity * 4;
+        }
+    }
+    /// <summary>
+    /// Same as GeometryVectorInit, for Light pointers; torn down with LightVectorTidy and then
+    /// DestroyLvContainer.
+    /// </summary>
+    internal static unsafe std.ln* LightVectorInit(std.ln* self) {
+        LightAllocatorInit((std.ls*)((nint)self + 8));
+        AuxAllocatorFromLight((std.ma*)((nint)self + 4), (std.ls*)((nint)self + 8));
+        ContainerBaseAuxInit((std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        LightVectorBuy(self, 0u);
+        return self;
+    }
+    /// <summary>
+    /// Same growth rule as GeometryVectorPushBack, for Light pointers.
+    /// </summary>
+    internal static unsafe void LightVectorPushBack(std.ln* self, Light** _Val) {
+        uint size = LightVectorSize(self);
+        uint capacity = LightVectorCapacity(self);
+        if (size < capacity) {
+            *(int*)((nint)self + 16) = (int)LightVectorFill(self, (Light**)(*(int*)((nint)self + 16)), 1u, _Val);
+        } else {
+            if (LightVectorMaxSize(self) - capacity / 2u < capacity) {
+                capacity = 0u;
+            } else {
+                capacity = capacity + capacity / 2u;
+            }
+            if (capacity < size + 1u) {
+                capacity = size + 1u;
+            }
+            if (LightVectorMaxSize(self) < capacity) {
+                irb();
+            }
+            Light** block = LightAllocatorAllocate((std.ls*)((nint)self + 8), capacity);
+            Light** last = LightVectorCopyRange(self, (Light**)(*(int*)((nint)self + 12)), (Light**)(*(int*)((nint)self + 16)), block);
+            last = LightVectorFill(self, last, 1u, _Val);
+            LightVectorTidy(self);
+            *(int*)((nint)self + 12) = (int)block;
+            *(int*)((nint)self + 16) = (int)last;
+            *(int*)((nint)self + 20) = (int)block + (int)capacity * 4;
+        }
+    }
+    /// <summary>
+    /// Builds a vector of _Count zeroed 3-byte pixels in one block; torn down with PixelVectorTidy
+    /// and then DestroyMqContainer.
+    /// </summary>
+    internal static unsafe std.mp* PixelVectorInit(std.mp* self, uint _Count) {
+        ContainerBaseAuxInit((std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        *(int*)((nint)self + 12) = (int)@new(_Count * 3u);
+        *(int*)((nint)self + 16) = *(int*)((nint)self + 12) + (int)(_Count * 3u);
+        *(int*)((nint)self + 20) = *(int*)((nint)self + 16);
+        return self;
+    }
+}
