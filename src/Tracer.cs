@@ -159,9 +159,10 @@ internal partial class Module1 {
         if (discriminant < 0.0) {
             return false;
         }
-        double t = -half - System.Math.Sqrt(discriminant);
+        double root = System.Math.Sqrt(discriminant);
+        double t = -half - root;
         if (t <= 1e-6) {
-            t = -half + System.Math.Sqrt(discriminant);
+            t = -half + root;
         }
         if (t <= 1e-6) {
             return false;
