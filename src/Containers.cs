@@ -1,6 +1,7 @@
 /// <summary>
-/// The vectors of IGeometryObject* (std.lm), of Light* (std.ln) and of Pixel (std.mp): the members
-/// their checked iterators and allocators call, and their construction, growth and destruction.
+/// The vectors of IGeometryObject* (std.GeometryVector), of Light* (std.LightVector) and of Pixel
+/// (std.PixelVector): the members their checked iterators and allocators call, and their
+/// construction, growth and destruction.
 /// </summary>
 internal partial class Module1 {
     /// <summary>
@@ -16,15 +17,15 @@ internal partial class Module1 {
     /// <summary>
     /// Gives the container's _Aux_cont at +0 back to its allocator at +4 and clears +0.
     /// </summary>
-    internal static unsafe void iqd(std.lx* self) {
-        AuxAllocatorDeallocate((std.ma*)((nint)self + 4), (std._Aux_cont*)(*(int*)self), 1u);
+    internal static unsafe void GeometryContainerBaseDestroy(std.GeometryContainerBase* self) {
+        AuxAllocatorDeallocate((std.AuxAllocator*)((nint)self + 4), (std._Aux_cont*)(*(int*)self), 1u);
         *(int*)self = 0;
     }
-    internal static unsafe void iqm(std.lz* self) {
-        iqd((std.lx*)self);
+    internal static unsafe void LightContainerBaseDestroy(std.LightContainerBase* self) {
+        GeometryContainerBaseDestroy((std.GeometryContainerBase*)self);
     }
-    internal static unsafe void izh(std.mr* self) {
-        iqd((std.lx*)self);
+    internal static unsafe void PixelContainerBaseDestroy(std.PixelContainerBase* self) {
+        GeometryContainerBaseDestroy((std.GeometryContainerBase*)self);
     }
     /// <summary>
     /// The vector's length error.
@@ -57,11 +58,11 @@ internal partial class Module1 {
     /// <summary>
     /// Uninitialized fill of _Count slots with *_Val.
     /// </summary>
-    internal static unsafe void iry(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.lo* _Al) {
+    internal static unsafe void iry(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         GeometryFillCount(_First, _Count, _Val, _Al, GeometryPtrCategory(&_First, &_First), tag);
     }
-    internal static unsafe void irz(Light** _First, uint _Count, Light** _Val, std.ls* _Al) {
+    internal static unsafe void irz(Light** _First, uint _Count, Light** _Val, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         LightFillCount(_First, _Count, _Val, _Al, LightPtrCategory(&_First, &_First), tag);
     }
@@ -73,21 +74,21 @@ internal partial class Module1 {
         std._Range_checked_iterator_tag tag;
         LightFillCount(_First, _Count, _Val, tag);
     }
-    internal static unsafe void isa(IGeometryObject** _First, IGeometryObject** _Last, std.lo* _Al) {
+    internal static unsafe void isa(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al) {
         GeometryDestroyRange(_First, _Last, _Al, GeometryPtrCategory(&_First, &_Last));
     }
-    internal static unsafe void isk(Light** _First, Light** _Last, std.ls* _Al) {
+    internal static unsafe void isk(Light** _First, Light** _Last, std.LightAllocator* _Al) {
         LightDestroyRange(_First, _Last, _Al, LightPtrCategory(&_First, &_Last));
     }
     /// <summary>
     /// Uninitialized move of [_First, _Last) to _Dest; returns one past the last slot written.
     /// </summary>
-    internal static unsafe IGeometryObject** isv(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al) {
+    internal static unsafe IGeometryObject** isv(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         IGeometryObject** result = GeometryMove(_First, _Last, _Dest, _Al, GeometryMoveCategory(&_First), tag);
         return result;
     }
-    internal static unsafe Light** itb(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al) {
+    internal static unsafe Light** itb(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         Light** result = LightMove(_First, _Last, _Dest, _Al, LightMoveCategory(&_First), tag);
         return result;
@@ -95,28 +96,28 @@ internal partial class Module1 {
     /// <summary>
     /// Uninitialized copy of [_First, _Last) to _Dest; returns one past the last slot written.
     /// </summary>
-    internal static unsafe IGeometryObject** itr(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al) {
+    internal static unsafe IGeometryObject** itr(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         IGeometryObject** result = GeometryCopyForward(_First, _Last, _Dest, _Al, GeometryPtrCategory(&_First, &_Dest), tag);
         return result;
     }
-    internal static unsafe Light** its(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al) {
+    internal static unsafe Light** its(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         Light** result = LightCopyForward(_First, _Last, _Dest, _Al, LightPtrCategory(&_First, &_Dest), tag);
         return result;
     }
-    internal static unsafe void izn(Pixel* _First, Pixel* _Last, std.ms* _Al) {
+    internal static unsafe void izn(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al) {
         PixelDestroyRange(_First, _Last, _Al, PixelPtrCategory(&_First, &_Last));
     }
     /// <summary>
     /// Builds an empty vector whose _Aux_cont points back at it, so that its iterators have an
-    /// owner. It is torn down with GeometryVectorTidy and then DestroyLrContainer.
+    /// owner. It is torn down with GeometryVectorTidy and then GeometryVectorValDestroy.
     /// </summary>
-    internal static unsafe std.lm* GeometryVectorInit(std.lm* self) {
-        GeometryAllocatorInit((std.lo*)((nint)self + 8));
-        AuxAllocatorFromGeometry((std.ma*)((nint)self + 4), (std.lo*)((nint)self + 8));
+    internal static unsafe std.GeometryVector* GeometryVectorInit(std.GeometryVector* self) {
+        GeometryAllocatorInit((std.GeometryAllocator*)((nint)self + 8));
+        AuxAllocatorFromGeometry((std.AuxAllocator*)((nint)self + 4), (std.GeometryAllocator*)((nint)self + 8));
         ContainerBaseAuxInit((std._Container_base_aux*)self);
-        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.AuxAllocator*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
         GeometryVectorBuy(self, 0u);
         return self;
     }
@@ -124,7 +125,7 @@ internal partial class Module1 {
     /// Appends *_Val. A full vector grows to capacity + capacity / 2 (at least size + 1): the old
     /// elements move to the new block, and the old block is destroyed and freed.
     /// </summary>
-    internal static unsafe void GeometryVectorPushBack(std.lm* self, IGeometryObject** _Val) {
+    internal static unsafe void GeometryVectorPushBack(std.GeometryVector* self, IGeometryObject** _Val) {
         uint size = GeometryVectorSize(self);
         uint capacity = GeometryVectorCapacity(self);
         if (size < capacity) {
@@ -141,7 +142,7 @@ internal partial class Module1 {
             if (GeometryVectorMaxSize(self) < capacity) {
                 iqs();
             }
-            IGeometryObject** block = GeometryAllocatorAllocate((std.lo*)((nint)self + 8), capacity);
+            IGeometryObject** block = GeometryAllocatorAllocate((std.GeometryAllocator*)((nint)self + 8), capacity);
             IGeometryObject** last = GeometryVectorCopyRange(self, (IGeometryObject**)(*(int*)((nint)self + 12)), (IGeometryObject**)(*(int*)((nint)self + 16)), block);
             last = GeometryVectorFill(self, last, 1u, _Val);
             GeometryVectorTidy(self);
@@ -152,20 +153,20 @@ internal partial class Module1 {
     }
     /// <summary>
     /// Same as GeometryVectorInit, for Light pointers; torn down with LightVectorTidy and then
-    /// DestroyLvContainer.
+    /// LightVectorValDestroy.
     /// </summary>
-    internal static unsafe std.ln* LightVectorInit(std.ln* self) {
-        LightAllocatorInit((std.ls*)((nint)self + 8));
-        AuxAllocatorFromLight((std.ma*)((nint)self + 4), (std.ls*)((nint)self + 8));
+    internal static unsafe std.LightVector* LightVectorInit(std.LightVector* self) {
+        LightAllocatorInit((std.LightAllocator*)((nint)self + 8));
+        AuxAllocatorFromLight((std.AuxAllocator*)((nint)self + 4), (std.LightAllocator*)((nint)self + 8));
         ContainerBaseAuxInit((std._Container_base_aux*)self);
-        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.AuxAllocator*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
         LightVectorBuy(self, 0u);
         return self;
     }
     /// <summary>
     /// Same growth rule as GeometryVectorPushBack, for Light pointers.
     /// </summary>
-    internal static unsafe void LightVectorPushBack(std.ln* self, Light** _Val) {
+    internal static unsafe void LightVectorPushBack(std.LightVector* self, Light** _Val) {
         uint size = LightVectorSize(self);
         uint capacity = LightVectorCapacity(self);
         if (size < capacity) {
@@ -182,7 +183,7 @@ internal partial class Module1 {
             if (LightVectorMaxSize(self) < capacity) {
                 irb();
             }
-            Light** block = LightAllocatorAllocate((std.ls*)((nint)self + 8), capacity);
+            Light** block = LightAllocatorAllocate((std.LightAllocator*)((nint)self + 8), capacity);
             Light** last = LightVectorCopyRange(self, (Light**)(*(int*)((nint)self + 12)), (Light**)(*(int*)((nint)self + 16)), block);
             last = LightVectorFill(self, last, 1u, _Val);
             LightVectorTidy(self);
@@ -193,11 +194,11 @@ internal partial class Module1 {
     }
     /// <summary>
     /// Builds a vector of _Count zeroed 3-byte pixels in one block; torn down with PixelVectorTidy
-    /// and then DestroyMqContainer.
+    /// and then PixelVectorValDestroy.
     /// </summary>
-    internal static unsafe std.mp* PixelVectorInit(std.mp* self, uint _Count) {
+    internal static unsafe std.PixelVector* PixelVectorInit(std.PixelVector* self, uint _Count) {
         ContainerBaseAuxInit((std._Container_base_aux*)self);
-        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.ma*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
+        *(int*)self = (int)AuxContInit(AuxAllocatorAllocate((std.AuxAllocator*)((nint)self + 4), 1u), (std._Container_base_aux*)self);
         *(int*)((nint)self + 12) = (int)@new(_Count * 3u);
         *(int*)((nint)self + 16) = *(int*)((nint)self + 12) + (int)(_Count * 3u);
         *(int*)((nint)self + 20) = *(int*)((nint)self + 16);

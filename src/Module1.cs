@@ -184,7 +184,7 @@ internal partial class Module1 {
     /// pointers, so the byte distance &gt;&gt; 2 gives the count. For example, 24 bytes is 6
     /// elements.
     /// </summary>
-    internal static unsafe uint GeometryVectorSize(std.lm* self) {
+    internal static unsafe uint GeometryVectorSize(std.GeometryVector* self) {
         uint size = (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 12) >> 2);
         return size;
     }
@@ -192,35 +192,35 @@ internal partial class Module1 {
     /// An index at or past the size is reported as an invalid parameter. The element address is
     /// first + _Pos * 4.
     /// </summary>
-    internal static unsafe IGeometryObject** GeometryVectorAt(std.lm* self, uint _Pos) {
+    internal static unsafe IGeometryObject** GeometryVectorAt(std.GeometryVector* self, uint _Pos) {
         if (_Pos >= GeometryVectorSize(self)) {
             _invalid_parameter_noinfo();
         }
         IGeometryObject** element = (IGeometryObject**)(*(int*)((nint)self + 12) + (int)(_Pos * 4u));
         return element;
     }
-    internal static unsafe uint LightVectorSize(std.ln* self) {
+    internal static unsafe uint LightVectorSize(std.LightVector* self) {
         uint size = (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 12) >> 2);
         return size;
     }
-    internal static unsafe Light** LightVectorAt(std.ln* self, uint _Pos) {
+    internal static unsafe Light** LightVectorAt(std.LightVector* self, uint _Pos) {
         if (_Pos >= LightVectorSize(self)) {
             _invalid_parameter_noinfo();
         }
         Light** element = (Light**)(*(int*)((nint)self + 12) + (int)(_Pos * 4u));
         return element;
     }
-    internal static unsafe void DestroyLrContainer(std.lr* self) {
-        iqd((std.lx*)self);
+    internal static unsafe void GeometryVectorValDestroy(std.GeometryVectorVal* self) {
+        GeometryContainerBaseDestroy((std.GeometryContainerBase*)self);
     }
-    internal static unsafe void DestroyLvContainer(std.lv* self) {
-        iqm((std.lz*)self);
+    internal static unsafe void LightVectorValDestroy(std.LightVectorVal* self) {
+        LightContainerBaseDestroy((std.LightContainerBase*)self);
     }
     /// <summary>
     /// A null first pointer means no storage at all, so the capacity is 0 and the end pointer is
     /// not read.
     /// </summary>
-    internal static unsafe uint GeometryVectorCapacity(std.lm* self) {
+    internal static unsafe uint GeometryVectorCapacity(std.GeometryVector* self) {
         int capacity;
         if (*(int*)((nint)self + 12) == 0) {
             capacity = 0;
@@ -230,9 +230,9 @@ internal partial class Module1 {
         uint result = (uint)capacity;
         return result;
     }
-    internal static unsafe std.lw* GeometryVectorEnd(std.lm* self, std.lw* result) {
+    internal static unsafe std.GeometryIterator* GeometryVectorEnd(std.GeometryVector* self, std.GeometryIterator* result) {
         GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
-        std.lw* iterator = result;
+        std.GeometryIterator* iterator = result;
         return iterator;
     }
     /// <summary>
@@ -241,7 +241,7 @@ internal partial class Module1 {
     /// of 4 bytes each.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GeometryVectorBuy(std.lm* self, uint _Capacity) {
+    internal static unsafe bool GeometryVectorBuy(std.GeometryVector* self, uint _Capacity) {
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 0;
@@ -252,7 +252,7 @@ internal partial class Module1 {
             if (GeometryVectorMaxSize(self) < _Capacity) {
                 iqs();
             } else {
-                *(int*)((nint)self + 12) = (int)GeometryAllocatorAllocate((std.lo*)((nint)self + 8), _Capacity);
+                *(int*)((nint)self + 12) = (int)GeometryAllocatorAllocate((std.GeometryAllocator*)((nint)self + 8), _Capacity);
                 *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
                 *(int*)((nint)self + 20) = *(int*)((nint)self + 12) + (int)_Capacity * 4;
             }
@@ -265,10 +265,10 @@ internal partial class Module1 {
     /// pointers are zeroed afterward, so calling this again, or calling it on an empty vector, does
     /// nothing.
     /// </summary>
-    internal static unsafe void GeometryVectorTidy(std.lm* self) {
+    internal static unsafe void GeometryVectorTidy(std.GeometryVector* self) {
         if (*(int*)((nint)self + 12) != 0) {
             GeometryVectorDestroyRange(self, (IGeometryObject**)(*(int*)((nint)self + 12)), (IGeometryObject**)(*(int*)((nint)self + 16)));
-            GeometryAllocatorDeallocate((std.lo*)((nint)self + 8), (IGeometryObject**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
+            GeometryAllocatorDeallocate((std.GeometryAllocator*)((nint)self + 8), (IGeometryObject**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
         }
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
@@ -278,20 +278,20 @@ internal partial class Module1 {
     /// Fills _Count slots starting at _Ptr with *_Val and returns the address one past the last
     /// slot written.
     /// </summary>
-    internal static unsafe IGeometryObject** GeometryVectorFill(std.lm* self, IGeometryObject** _Ptr, uint _Count, IGeometryObject** _Val) {
-        iry(_Ptr, _Count, _Val, (std.lo*)((nint)self + 8));
+    internal static unsafe IGeometryObject** GeometryVectorFill(std.GeometryVector* self, IGeometryObject** _Ptr, uint _Count, IGeometryObject** _Val) {
+        iry(_Ptr, _Count, _Val, (std.GeometryAllocator*)((nint)self + 8));
         IGeometryObject** end = (IGeometryObject**)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
-    internal static unsafe std.lo* GeometryAllocatorInit(std.lo* self) {
+    internal static unsafe std.GeometryAllocator* GeometryAllocatorInit(std.GeometryAllocator* self) {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.lo* GeometryAllocatorInit(std.lo* self, std.lo* other) {
+    internal static unsafe std.GeometryAllocator* GeometryAllocatorInit(std.GeometryAllocator* self, std.GeometryAllocator* other) {
         return self;
     }
-    internal static unsafe uint LightVectorCapacity(std.ln* self) {
+    internal static unsafe uint LightVectorCapacity(std.LightVector* self) {
         int capacity;
         if (*(int*)((nint)self + 12) == 0) {
             capacity = 0;
@@ -301,13 +301,13 @@ internal partial class Module1 {
         uint result = (uint)capacity;
         return result;
     }
-    internal static unsafe std.ly* LightVectorEnd(std.ln* self, std.ly* result) {
+    internal static unsafe std.LightIterator* LightVectorEnd(std.LightVector* self, std.LightIterator* result) {
         LightIteratorInit(result, (Light**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
-        std.ly* iterator = result;
+        std.LightIterator* iterator = result;
         return iterator;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LightVectorBuy(std.ln* self, uint _Capacity) {
+    internal static unsafe bool LightVectorBuy(std.LightVector* self, uint _Capacity) {
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 0;
@@ -318,7 +318,7 @@ internal partial class Module1 {
             if (LightVectorMaxSize(self) < _Capacity) {
                 irb();
             } else {
-                *(int*)((nint)self + 12) = (int)LightAllocatorAllocate((std.ls*)((nint)self + 8), _Capacity);
+                *(int*)((nint)self + 12) = (int)LightAllocatorAllocate((std.LightAllocator*)((nint)self + 8), _Capacity);
                 *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
                 *(int*)((nint)self + 20) = *(int*)((nint)self + 12) + (int)_Capacity * 4;
             }
@@ -329,96 +329,96 @@ internal partial class Module1 {
     /// <summary>
     /// Same layout and rules as GeometryVectorTidy, with Light pointers.
     /// </summary>
-    internal static unsafe void LightVectorTidy(std.ln* self) {
+    internal static unsafe void LightVectorTidy(std.LightVector* self) {
         if (*(int*)((nint)self + 12) != 0) {
             LightVectorDestroyRange(self, (Light**)(*(int*)((nint)self + 12)), (Light**)(*(int*)((nint)self + 16)));
-            LightAllocatorDeallocate((std.ls*)((nint)self + 8), (Light**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
+            LightAllocatorDeallocate((std.LightAllocator*)((nint)self + 8), (Light**)(*(int*)((nint)self + 12)), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2));
         }
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 0;
     }
-    internal static unsafe Light** LightVectorFill(std.ln* self, Light** _Ptr, uint _Count, Light** _Val) {
-        irz(_Ptr, _Count, _Val, (std.ls*)((nint)self + 8));
+    internal static unsafe Light** LightVectorFill(std.LightVector* self, Light** _Ptr, uint _Count, Light** _Val) {
+        irz(_Ptr, _Count, _Val, (std.LightAllocator*)((nint)self + 8));
         Light** end = (Light**)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
-    internal static unsafe std.ls* LightAllocatorInit(std.ls* self) {
+    internal static unsafe std.LightAllocator* LightAllocatorInit(std.LightAllocator* self) {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.ls* LightAllocatorInit(std.ls* self, std.ls* other) {
+    internal static unsafe std.LightAllocator* LightAllocatorInit(std.LightAllocator* self, std.LightAllocator* other) {
         return self;
     }
     
-    internal static unsafe std.lw* GeometryVectorBegin(std.lm* self, std.lw* result) {
+    internal static unsafe std.GeometryIterator* GeometryVectorBegin(std.GeometryVector* self, std.GeometryIterator* result) {
         GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
-        std.lw* iterator = result;
+        std.GeometryIterator* iterator = result;
         return iterator;
     }
-    internal static unsafe uint GeometryVectorMaxSize(std.lm* self) {
-        uint maxSize = GeometryAllocatorMaxSize((std.lo*)((nint)self + 8));
+    internal static unsafe uint GeometryVectorMaxSize(std.GeometryVector* self) {
+        uint maxSize = GeometryAllocatorMaxSize((std.GeometryAllocator*)((nint)self + 8));
         return maxSize;
     }
-    internal static unsafe void GeometryVectorDestroyRange(std.lm* self, IGeometryObject** _First, IGeometryObject** _Last) {
-        isa(_First, _Last, (std.lo*)((nint)self + 8));
+    internal static unsafe void GeometryVectorDestroyRange(std.GeometryVector* self, IGeometryObject** _First, IGeometryObject** _Last) {
+        isa(_First, _Last, (std.GeometryAllocator*)((nint)self + 8));
     }
 
-    internal static unsafe void GeometryAllocatorDeallocate(std.lo* self, IGeometryObject** _Ptr, uint __unnamed001) {
+    internal static unsafe void GeometryAllocatorDeallocate(std.GeometryAllocator* self, IGeometryObject** _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
-    internal static unsafe IGeometryObject** GeometryAllocatorAllocate(std.lo* self, uint _Count) {
+    internal static unsafe IGeometryObject** GeometryAllocatorAllocate(std.GeometryAllocator* self, uint _Count) {
         IGeometryObject** memory = isf(_Count, 0);
         return memory;
     }
 
-    internal static unsafe void AuxAllocatorDeallocate(std.ma* self, std._Aux_cont* _Ptr, uint __unnamed001) {
+    internal static unsafe void AuxAllocatorDeallocate(std.AuxAllocator* self, std._Aux_cont* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
-    internal static unsafe std.ly* LightVectorBegin(std.ln* self, std.ly* result) {
+    internal static unsafe std.LightIterator* LightVectorBegin(std.LightVector* self, std.LightIterator* result) {
         LightIteratorInit(result, (Light**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
-        std.ly* iterator = result;
+        std.LightIterator* iterator = result;
         return iterator;
     }
-    internal static unsafe uint LightVectorMaxSize(std.ln* self) {
-        uint maxSize = LightAllocatorMaxSize((std.ls*)((nint)self + 8));
+    internal static unsafe uint LightVectorMaxSize(std.LightVector* self) {
+        uint maxSize = LightAllocatorMaxSize((std.LightAllocator*)((nint)self + 8));
         return maxSize;
     }
-    internal static unsafe void LightVectorDestroyRange(std.ln* self, Light** _First, Light** _Last) {
-        isk(_First, _Last, (std.ls*)((nint)self + 8));
+    internal static unsafe void LightVectorDestroyRange(std.LightVector* self, Light** _First, Light** _Last) {
+        isk(_First, _Last, (std.LightAllocator*)((nint)self + 8));
     }
 
-    internal static unsafe void LightAllocatorDeallocate(std.ls* self, Light** _Ptr, uint __unnamed001) {
+    internal static unsafe void LightAllocatorDeallocate(std.LightAllocator* self, Light** _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
-    internal static unsafe Light** LightAllocatorAllocate(std.ls* self, uint _Count) {
+    internal static unsafe Light** LightAllocatorAllocate(std.LightAllocator* self, uint _Count) {
         Light** memory = isp(_Count, 0);
         return memory;
     }
-    internal static unsafe std.lw* GeometryIteratorInit(std.lw* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
-        GeometryConstIteratorInit((std.lb*)self, _Ptr, _Pvector);
+    internal static unsafe std.GeometryIterator* GeometryIteratorInit(std.GeometryIterator* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
+        GeometryConstIteratorInit((std.GeometryConstIterator*)self, _Ptr, _Pvector);
         return self;
     }
     /// <summary>
     /// Both iterators must share one container. The result is an element count, not a byte count.
     /// For example, positions 0x100 and 0x10C give 12 &gt;&gt; 2 = 3.
     /// </summary>
-    internal static unsafe int GeometryConstIteratorDifference(std.lb* self, std.lb* _Right) {
+    internal static unsafe int GeometryConstIteratorDifference(std.GeometryConstIterator* self, std.GeometryConstIterator* _Right) {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self) || !IteratorSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
         int difference = *(int*)((nint)self + 4) - *(int*)((nint)_Right + 4) >> 2;
         return difference;
     }
-    internal static unsafe std.ly* LightIteratorInit(std.ly* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
-        LightConstIteratorInit((std.lc*)self, _Ptr, _Pvector);
+    internal static unsafe std.LightIterator* LightIteratorInit(std.LightIterator* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
+        LightConstIteratorInit((std.LightConstIterator*)self, _Ptr, _Pvector);
         return self;
     }
     /// <summary>
     /// Same rule as GeometryConstIteratorDifference.
     /// </summary>
-    internal static unsafe int LightConstIteratorDifference(std.lc* self, std.lc* _Right) {
+    internal static unsafe int LightConstIteratorDifference(std.LightConstIterator* self, std.LightConstIterator* _Right) {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self) || !IteratorSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
@@ -429,7 +429,7 @@ internal partial class Module1 {
     /// 1073741823 is 2^30 - 1. Multiplied by the 4-byte element size it gives 4294967292, which
     /// still fits in 32 bits, so byte sizes computed from a count up to this limit cannot overflow.
     /// </summary>
-    internal static unsafe uint GeometryAllocatorMaxSize(std.lo* self) {
+    internal static unsafe uint GeometryAllocatorMaxSize(std.GeometryAllocator* self) {
         uint count = 1073741823u;
         uint chosen;
         if (0u < count) {
@@ -440,14 +440,14 @@ internal partial class Module1 {
         uint result = chosen;
         return result;
     }
-    internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.ma* self, uint _Count) {
+    internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* self, uint _Count) {
         std._Aux_cont* memory = isq(_Count, 0);
         return memory;
     }
     /// <summary>
     /// Same limit as GeometryAllocatorMaxSize, for Light pointers.
     /// </summary>
-    internal static unsafe uint LightAllocatorMaxSize(std.ls* self) {
+    internal static unsafe uint LightAllocatorMaxSize(std.LightAllocator* self) {
         uint count = 1073741823u;
         uint chosen;
         if (0u < count) {
@@ -458,9 +458,9 @@ internal partial class Module1 {
         uint result = chosen;
         return result;
     }
-    internal static unsafe std.lw* GeometryIteratorAdvance(std.lw* self, int _Off) {
-        GeometryConstIteratorAdvance((std.lb*)self, _Off);
-        std.lw* result = self;
+    internal static unsafe std.GeometryIterator* GeometryIteratorAdvance(std.GeometryIterator* self, int _Off) {
+        GeometryConstIteratorAdvance((std.GeometryConstIterator*)self, _Off);
+        std.GeometryIterator* result = self;
         return result;
     }
     /// <summary>
@@ -468,8 +468,8 @@ internal partial class Module1 {
     /// pointer itself is allowed, so an end iterator is valid. The owner is stored at offset 0 and
     /// the position at offset 4.
     /// </summary>
-    internal static unsafe std.lb* GeometryConstIteratorInit(std.lb* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
-        GeometryRanitInit((std.mb*)self);
+    internal static unsafe std.GeometryConstIterator* GeometryConstIteratorInit(std.GeometryConstIterator* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
+        GeometryRanitInit((std.GeometryRanit*)self);
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
             _invalid_parameter_noinfo();
         }
@@ -477,17 +477,17 @@ internal partial class Module1 {
         *(int*)((nint)self + 4) = (int)_Ptr;
         return self;
     }
-    internal static unsafe std.ly* LightIteratorAdvance(std.ly* self, int _Off) {
-        LightConstIteratorAdvance((std.lc*)self, _Off);
-        std.ly* result = self;
+    internal static unsafe std.LightIterator* LightIteratorAdvance(std.LightIterator* self, int _Off) {
+        LightConstIteratorAdvance((std.LightConstIterator*)self, _Off);
+        std.LightIterator* result = self;
         return result;
     }
     /// <summary>
     /// Same rule as GeometryConstIteratorInit: the pointer must lie in [first, last] of a vector
     /// that is not null.
     /// </summary>
-    internal static unsafe std.lc* LightConstIteratorInit(std.lc* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
-        LightRanitInit((std.mc*)self);
+    internal static unsafe std.LightConstIterator* LightConstIteratorInit(std.LightConstIterator* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
+        LightRanitInit((std.LightRanit*)self);
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
             _invalid_parameter_noinfo();
         }
@@ -495,19 +495,19 @@ internal partial class Module1 {
         *(int*)((nint)self + 4) = (int)_Ptr;
         return self;
     }
-    internal static unsafe std.mb* GeometryRanitInit(std.mb* self) {
-        GeometryIteratorBaseInit((std.md*)self);
+    internal static unsafe std.GeometryRanit* GeometryRanitInit(std.GeometryRanit* self) {
+        GeometryIteratorBaseInit((std.GeometryIteratorBase*)self);
         return self;
     }
-    internal static unsafe std.mc* LightRanitInit(std.mc* self) {
-        LightIteratorBaseInit((std.me*)self);
+    internal static unsafe std.LightRanit* LightRanitInit(std.LightRanit* self) {
+        LightIteratorBaseInit((std.LightIteratorBase*)self);
         return self;
     }
-    internal static unsafe std.md* GeometryIteratorBaseInit(std.md* self) {
+    internal static unsafe std.GeometryIteratorBase* GeometryIteratorBaseInit(std.GeometryIteratorBase* self) {
         IteratorBaseAuxInit((std._Iterator_base_aux*)self);
         return self;
     }
-    internal static unsafe std.me* LightIteratorBaseInit(std.me* self) {
+    internal static unsafe std.LightIteratorBase* LightIteratorBaseInit(std.LightIteratorBase* self) {
         IteratorBaseAuxInit((std._Iterator_base_aux*)self);
         return self;
     }
@@ -516,7 +516,7 @@ internal partial class Module1 {
     /// Moving to last is allowed, but stepping before first or past last is reported as an invalid
     /// parameter.
     /// </summary>
-    internal static unsafe std.lb* GeometryConstIteratorAdvance(std.lb* self, int _Off) {
+    internal static unsafe std.GeometryConstIterator* GeometryConstIteratorAdvance(std.GeometryConstIterator* self, int _Off) {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
             _invalid_parameter_noinfo();
         }
@@ -524,13 +524,13 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
-        std.lb* result = self;
+        std.GeometryConstIterator* result = self;
         return result;
     }
     /// <summary>
     /// Same bounds rule as GeometryConstIteratorAdvance.
     /// </summary>
-    internal static unsafe std.lc* LightConstIteratorAdvance(std.lc* self, int _Off) {
+    internal static unsafe std.LightConstIterator* LightConstIteratorAdvance(std.LightConstIterator* self, int _Off) {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
             _invalid_parameter_noinfo();
         }
@@ -538,21 +538,21 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
-        std.lc* result = self;
+        std.LightConstIterator* result = self;
         return result;
     }
-    internal static unsafe IGeometryObject** GeometryVectorCopyRange(std.lm* self, IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Ptr) {
-        IGeometryObject** end = isv(_First, _Last, _Ptr, (std.lo*)((nint)self + 8));
+    internal static unsafe IGeometryObject** GeometryVectorCopyRange(std.GeometryVector* self, IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Ptr) {
+        IGeometryObject** end = isv(_First, _Last, _Ptr, (std.GeometryAllocator*)((nint)self + 8));
         return end;
     }
-    internal static unsafe std.ma* AuxAllocatorFromGeometry(std.ma* self, std.lo* other) {
+    internal static unsafe std.AuxAllocator* AuxAllocatorFromGeometry(std.AuxAllocator* self, std.GeometryAllocator* other) {
         return self;
     }
-    internal static unsafe Light** LightVectorCopyRange(std.ln* self, Light** _First, Light** _Last, Light** _Ptr) {
-        Light** end = itb(_First, _Last, _Ptr, (std.ls*)((nint)self + 8));
+    internal static unsafe Light** LightVectorCopyRange(std.LightVector* self, Light** _First, Light** _Last, Light** _Ptr) {
+        Light** end = itb(_First, _Last, _Ptr, (std.LightAllocator*)((nint)self + 8));
         return end;
     }
-    internal static unsafe std.ma* AuxAllocatorFromLight(std.ma* self, std.ls* other) {
+    internal static unsafe std.AuxAllocator* AuxAllocatorFromLight(std.AuxAllocator* self, std.LightAllocator* other) {
         return self;
     }
 
@@ -561,7 +561,7 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.lo* __unnamed003,
+    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* __unnamed003,
         std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
         ith(_First, _Count, _Val);
     }
@@ -570,11 +570,11 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.ls* __unnamed003,
+    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* __unnamed003,
         std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
         iti(_First, _Count, _Val);
     }
-    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.lo* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
     }
     internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It) {
         IGeometryObject** result;
@@ -600,7 +600,7 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.ls* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
     }
     internal static unsafe Light** LightCheckedBase(Light*** _It) {
         Light** result;
@@ -623,7 +623,7 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* _Al,
+    internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
         std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
         IGeometryObject** result = itr(_First, _Last, _Dest, _Al);
         return result;
@@ -647,7 +647,7 @@ internal partial class Module1 {
         IGeometryObject** result = start;
         return result;
     }
-    internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.ls* _Al, std._Undefined_move_tag __unnamed004,
+    internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Undefined_move_tag __unnamed004,
         std._Range_checked_iterator_tag __unnamed005) {
         Light** result = its(_First, _Last, _Dest, _Al);
         return result;
@@ -698,7 +698,7 @@ internal partial class Module1 {
     /// Copies [_First, _Last) to _Dest and returns one past the last written slot. For example, 3
     /// elements returns _Dest + 12 bytes.
     /// </summary>
-    internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.lo* __unnamed003,
+    internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* __unnamed003,
         std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
         uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
         IGeometryObject** result;
@@ -712,7 +712,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule as GeometryCopyForward, for Light pointers.
     /// </summary>
-    internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.ls* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004,
+    internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004,
         std._Range_checked_iterator_tag __unnamed005) {
         uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
         Light** result;
@@ -811,27 +811,27 @@ internal partial class Module1 {
         exitCode = 0;
         return exitCode;
     }
-    internal static unsafe void DestroyMqContainer(std.mq* self) {
-        izh((std.mr*)self);
+    internal static unsafe void PixelVectorValDestroy(std.PixelVectorVal* self) {
+        PixelContainerBaseDestroy((std.PixelContainerBase*)self);
     }
     /// <summary>
     /// Pixel elements are 3 bytes, so counts come from dividing by 3 rather than shifting. For
     /// example, a 30-byte block is 10 pixels. The pointers are zeroed afterward, so a repeated call
     /// does nothing.
     /// </summary>
-    internal static unsafe void PixelVectorTidy(std.mp* self) {
+    internal static unsafe void PixelVectorTidy(std.PixelVector* self) {
         if (*(int*)((nint)self + 12) != 0) {
             PixelVectorDestroyRange(self, (Pixel*)(*(int*)((nint)self + 12)), (Pixel*)(*(int*)((nint)self + 16)));
-            PixelAllocatorDeallocate((std.ms*)((nint)self + 8), (Pixel*)(*(int*)((nint)self + 12)), (uint)((*(int*)((nint)self + 20) - *(int*)((nint)self + 12)) / 3));
+            PixelAllocatorDeallocate((std.PixelAllocator*)((nint)self + 8), (Pixel*)(*(int*)((nint)self + 12)), (uint)((*(int*)((nint)self + 20) - *(int*)((nint)self + 12)) / 3));
         }
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
         *(int*)((nint)self + 20) = 0;
     }
-    internal static unsafe void PixelVectorDestroyRange(std.mp* self, Pixel* _First, Pixel* _Last) {
-        izn(_First, _Last, (std.ms*)((nint)self + 8));
+    internal static unsafe void PixelVectorDestroyRange(std.PixelVector* self, Pixel* _First, Pixel* _Last) {
+        izn(_First, _Last, (std.PixelAllocator*)((nint)self + 8));
     }
-    internal static unsafe void PixelAllocatorDeallocate(std.ms* self, Pixel* _Ptr, uint __unnamed001) {
+    internal static unsafe void PixelAllocatorDeallocate(std.PixelAllocator* self, Pixel* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe void InitZeroFieldA() {
@@ -848,13 +848,13 @@ internal partial class Module1 {
     /// <summary>
     /// Steps 3 bytes per pixel, which matches the element size used in PixelVectorTidy.
     /// </summary>
-    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.ms* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
         while ((nint)_First != (nint)_Last) {
             PixelAllocatorDestroy(_Al, _First);
             _First = (Pixel*)((nint)_First + 3);
         }
     }
-    internal static unsafe void PixelAllocatorDestroy(std.ms* self, Pixel* _Ptr) {
+    internal static unsafe void PixelAllocatorDestroy(std.PixelAllocator* self, Pixel* _Ptr) {
         PixelDestroy(_Ptr);
     }
     internal static unsafe void PixelDestroy(Pixel* _Ptr) {

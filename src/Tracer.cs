@@ -24,8 +24,8 @@ internal partial class Module1 {
     /// The scene's teardown: deletes every object (by its kind) and every light, then both vectors.
     /// </summary>
     internal static unsafe void ipe(GeometrySceneGroup* self) {
-        for (uint i = 0u; i < GeometryVectorSize((std.lm*)self); i++) {
-            IGeometryObject* item = (IGeometryObject*)(*(int*)GeometryVectorAt((std.lm*)self, i));
+        for (uint i = 0u; i < GeometryVectorSize((std.GeometryVector*)self); i++) {
+            IGeometryObject* item = (IGeometryObject*)(*(int*)GeometryVectorAt((std.GeometryVector*)self, i));
             if (*(int*)item == 1) {
                 Sphere* sphere = (Sphere*)((nint)item - 212);
                 SphereDestroy(sphere);
@@ -36,20 +36,20 @@ internal partial class Module1 {
                 delete((void*)plane);
             }
         }
-        for (uint i = 0u; i < LightVectorSize((std.ln*)((nint)self + 24)); i++) {
-            delete((void*)(*(int*)LightVectorAt((std.ln*)((nint)self + 24), i)));
+        for (uint i = 0u; i < LightVectorSize((std.LightVector*)((nint)self + 24)); i++) {
+            delete((void*)(*(int*)LightVectorAt((std.LightVector*)((nint)self + 24), i)));
         }
-        GeometryVectorTidy((std.lm*)self);
-        DestroyLrContainer((std.lr*)self);
-        LightVectorTidy((std.ln*)((nint)self + 24));
-        DestroyLvContainer((std.lv*)((nint)self + 24));
+        GeometryVectorTidy((std.GeometryVector*)self);
+        GeometryVectorValDestroy((std.GeometryVectorVal*)self);
+        LightVectorTidy((std.LightVector*)((nint)self + 24));
+        LightVectorValDestroy((std.LightVectorVal*)((nint)self + 24));
     }
     /// <summary>
     /// The image's teardown: its pixel vector.
     /// </summary>
     internal static unsafe void izd(PPMImage* self) {
-        PixelVectorTidy((std.mp*)self);
-        DestroyMqContainer((std.mq*)self);
+        PixelVectorTidy((std.PixelVector*)self);
+        PixelVectorValDestroy((std.PixelVectorVal*)self);
     }
     /// <summary>
     /// Sets the kind and a plain material of the given colour: ambient 0.15, diffuse 0.75,
@@ -107,14 +107,14 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe GeometrySceneGroup* SceneBuild() {
         GeometrySceneGroup* scene = (GeometrySceneGroup*)@new((uint)sizeof(GeometrySceneGroup));
-        GeometryVectorInit((std.lm*)scene);
-        LightVectorInit((std.ln*)((nint)scene + 24));
+        GeometryVectorInit((std.GeometryVector*)scene);
+        LightVectorInit((std.LightVector*)((nint)scene + 24));
         IGeometryObject* item = SphereCreate(-1.3, 0.0, 6.0, 1.0, 220.0, 40.0, 40.0);
-        GeometryVectorPushBack((std.lm*)scene, &item);
+        GeometryVectorPushBack((std.GeometryVector*)scene, &item);
         item = SphereCreate(1.2, -0.3, 5.0, 0.7, 40.0, 200.0, 60.0);
-        GeometryVectorPushBack((std.lm*)scene, &item);
+        GeometryVectorPushBack((std.GeometryVector*)scene, &item);
         item = SphereCreate(0.4, 0.6, 8.5, 1.6, 50.0, 90.0, 230.0);
-        GeometryVectorPushBack((std.lm*)scene, &item);
+        GeometryVectorPushBack((std.GeometryVector*)scene, &item);
         item = PlaneCreate(0.0, 1.0, 0.0, 1.0, 235.0, 235.0, 235.0);
         // The floor's checker: squares of 1, every other one dark.
         double* texture = (double*)((nint)item + 8 + 144);
@@ -122,11 +122,11 @@ internal partial class Module1 {
         texture[1] = 30.0;
         texture[2] = 30.0;
         texture[3] = 30.0;
-        GeometryVectorPushBack((std.lm*)scene, &item);
+        GeometryVectorPushBack((std.GeometryVector*)scene, &item);
         Light* light = LightCreate(-3.0, 9.0, 9.0, 255.0, 255.0, 255.0);
-        LightVectorPushBack((std.ln*)((nint)scene + 24), &light);
+        LightVectorPushBack((std.LightVector*)((nint)scene + 24), &light);
         light = LightCreate(5.0, 5.0, -2.0, 120.0, 120.0, 120.0);
-        LightVectorPushBack((std.ln*)((nint)scene + 24), &light);
+        LightVectorPushBack((std.LightVector*)((nint)scene + 24), &light);
         return scene;
     }
     internal static unsafe double Dot(double* a, double* b) {
@@ -205,9 +205,9 @@ internal partial class Module1 {
     internal static unsafe bool SceneIntersect(GeometrySceneGroup* scene, double* origin, double* direction, IntersectProperties* nearest) {
         IntersectProperties hit;
         bool found = false;
-        std.lw iterator, end;
-        GeometryVectorEnd((std.lm*)scene, &end);
-        for (GeometryVectorBegin((std.lm*)scene, &iterator); GeometryConstIteratorDifference((std.lb*)&end, (std.lb*)&iterator) > 0; GeometryIteratorAdvance(&iterator, 1)) {
+        std.GeometryIterator iterator, end;
+        GeometryVectorEnd((std.GeometryVector*)scene, &end);
+        for (GeometryVectorBegin((std.GeometryVector*)scene, &iterator); GeometryConstIteratorDifference((std.GeometryConstIterator*)&end, (std.GeometryConstIterator*)&iterator) > 0; GeometryIteratorAdvance(&iterator, 1)) {
             IGeometryObject* item = (IGeometryObject*)(*(int*)(*(int*)((nint)(&iterator) + 4)));
             if (GeometryObjectIntersect(item, origin, direction, &hit) && (!found || *(double*)&hit < *(double*)nearest)) {
                 memcpy((void*)nearest, (void*)&hit, (uint)sizeof(IntersectProperties));
@@ -241,8 +241,8 @@ internal partial class Module1 {
                 channels[axis] = material[3] * surface[axis];
                 start[axis] = point[axis] + normal[axis] * 1e-6;
             }
-            for (uint i = 0u; i < LightVectorSize((std.ln*)((nint)scene + 24)); i++) {
-                double* light = (double*)(*(int*)LightVectorAt((std.ln*)((nint)scene + 24), i));
+            for (uint i = 0u; i < LightVectorSize((std.LightVector*)((nint)scene + 24)); i++) {
+                double* light = (double*)(*(int*)LightVectorAt((std.LightVector*)((nint)scene + 24), i));
                 for (int axis = 0; axis < 3; axis++) {
                     toLight[axis] = light[axis] - point[axis];
                 }
@@ -274,7 +274,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe PPMImage* SceneRender(GeometrySceneGroup* scene, int width, int height) {
         PPMImage* image = (PPMImage*)@new((uint)sizeof(PPMImage));
-        PixelVectorInit((std.mp*)image, (uint)(width * height));
+        PixelVectorInit((std.PixelVector*)image, (uint)(width * height));
         *(int*)((nint)image + 24) = width;
         *(int*)((nint)image + 28) = height;
         double* origin = stackalloc double[3];

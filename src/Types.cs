@@ -16,49 +16,54 @@ namespace vc_attributes {
 namespace std {
     /// <summary>
     /// vector of IGeometryObject*: owned _Aux_cont* +0, aux allocator +4, element allocator +8,
-    /// first +12, last +16, end +20. lr and lx are the same object seen as its base parts.
+    /// first +12, last +16, end +20. GeometryVectorVal and GeometryContainerBase are the same object
+    /// seen as its base parts.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct lm { }
+    internal struct GeometryVector { }
     /// <summary>
-    /// vector of Light*, laid out as lm; lv and lz are its base parts.
+    /// vector of Light*, laid out as GeometryVector; LightVectorVal and LightContainerBase are its
+    /// base parts.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct ln { }
+    internal struct LightVector { }
     /// <summary>
-    /// vector of Pixel, laid out as lm with 3-byte elements; mq and mr are its base parts.
+    /// vector of Pixel, laid out as GeometryVector with 3-byte elements; PixelVectorVal and
+    /// PixelContainerBase are its base parts.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-    internal struct mp { }
-    internal struct lr { }
-    internal struct lx { }
-    internal struct lv { }
-    internal struct lz { }
-    internal struct mq { }
-    internal struct mr { }
+    internal struct PixelVector { }
+    internal struct GeometryVectorVal { }
+    internal struct GeometryContainerBase { }
+    internal struct LightVectorVal { }
+    internal struct LightContainerBase { }
+    internal struct PixelVectorVal { }
+    internal struct PixelContainerBase { }
     /// <summary>
-    /// Checked iterator of lm (lb is its const part): owner's _Aux_cont* +0, element pointer +4.
+    /// Checked iterator of GeometryVector (GeometryConstIterator is its const part): owner's
+    /// _Aux_cont* +0, element pointer +4.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct lw { }
+    internal struct GeometryIterator { }
     /// <summary>
-    /// Checked iterator of ln (lc is its const part), laid out as lw.
+    /// Checked iterator of LightVector (LightConstIterator is its const part), laid out as
+    /// GeometryIterator.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct ly { }
-    internal struct lb { }
-    internal struct lc { }
-    internal struct mb { }
-    internal struct mc { }
-    internal struct md { }
-    internal struct me { }
+    internal struct LightIterator { }
+    internal struct GeometryConstIterator { }
+    internal struct LightConstIterator { }
+    internal struct GeometryRanit { }
+    internal struct LightRanit { }
+    internal struct GeometryIteratorBase { }
+    internal struct LightIteratorBase { }
     /// <summary>
-    /// Allocators: lo of IGeometryObject*, ls of Light*, ms of Pixel, ma of _Aux_cont.
+    /// Allocators of IGeometryObject*, Light*, Pixel and _Aux_cont.
     /// </summary>
-    internal struct lo { }
-    internal struct ls { }
-    internal struct ms { }
-    internal struct ma { }
+    internal struct GeometryAllocator { }
+    internal struct LightAllocator { }
+    internal struct PixelAllocator { }
+    internal struct AuxAllocator { }
     /// <summary>
     /// +0 the container it belongs to.
     /// </summary>

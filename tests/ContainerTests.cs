@@ -2,8 +2,8 @@ using Xunit;
 
 public unsafe class ContainerTests {
     /// <summary>A new geometry vector holding the given values as its element pointers.</summary>
-    private static std.lm* Vector(params int[] values) {
-        std.lm* vector = Module1.GeometryVectorInit((std.lm*)Module1.@new((uint)sizeof(std.lm)));
+    private static std.GeometryVector* Vector(params int[] values) {
+        std.GeometryVector* vector = Module1.GeometryVectorInit((std.GeometryVector*)Module1.@new((uint)sizeof(std.GeometryVector)));
         foreach (int value in values) {
             IGeometryObject* item = (IGeometryObject*)value;
             Module1.GeometryVectorPushBack(vector, &item);
@@ -11,46 +11,46 @@ public unsafe class ContainerTests {
         return vector;
     }
 
-    private static void Destroy(std.lm* vector) {
+    private static void Destroy(std.GeometryVector* vector) {
         Module1.GeometryVectorTidy(vector);
-        Module1.DestroyLrContainer((std.lr*)vector);
+        Module1.GeometryVectorValDestroy((std.GeometryVectorVal*)vector);
         Module1.delete(vector);
     }
 
     [Fact]
     public void AppendsPastCapacityAndReadsBackInOrder() {
-        std.lm* vector = Vector(0x10, 0x20, 0x30, 0x40, 0x50);
+        std.GeometryVector* vector = Vector(0x10, 0x20, 0x30, 0x40, 0x50);
         Assert.Equal(5u, Module1.GeometryVectorSize(vector));
         Assert.Equal(6u, Module1.GeometryVectorCapacity(vector));
-        std.lw iterator, end;
+        std.GeometryIterator iterator, end;
         Module1.GeometryVectorBegin(vector, &iterator);
         Module1.GeometryVectorEnd(vector, &end);
-        Assert.Equal(5, Module1.GeometryConstIteratorDifference((std.lb*)&end, (std.lb*)&iterator));
+        Assert.Equal(5, Module1.GeometryConstIteratorDifference((std.GeometryConstIterator*)&end, (std.GeometryConstIterator*)&iterator));
         for (uint i = 0; i < 5; i++) {
             Assert.Equal(0x10 * (int)(i + 1), *(int*)Module1.GeometryVectorAt(vector, i));
             Assert.Equal(0x10 * (int)(i + 1), *(int*)((int*)&iterator)[1]);
             Module1.GeometryIteratorAdvance(&iterator, 1);
         }
-        Assert.Equal(0, Module1.GeometryConstIteratorDifference((std.lb*)&end, (std.lb*)&iterator));
+        Assert.Equal(0, Module1.GeometryConstIteratorDifference((std.GeometryConstIterator*)&end, (std.GeometryConstIterator*)&iterator));
         Module1.GeometryVectorTidy(vector);
-        Module1.DestroyLrContainer((std.lr*)vector);
+        Module1.GeometryVectorValDestroy((std.GeometryVectorVal*)vector);
         Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { ((int*)vector)[0], ((int*)vector)[3], ((int*)vector)[4], ((int*)vector)[5] });
         Module1.delete(vector);
     }
 
     [Fact]
     public void InvalidAccessAndLengthAreErrors() {
-        std.lm* vector = Vector(0x10, 0x20);
-        std.lm* other = Vector(0x30);
-        std.lw* iterator = stackalloc std.lw[2];
-        std.lw* foreign = iterator + 1;
+        std.GeometryVector* vector = Vector(0x10, 0x20);
+        std.GeometryVector* other = Vector(0x30);
+        std.GeometryIterator* iterator = stackalloc std.GeometryIterator[2];
+        std.GeometryIterator* foreign = iterator + 1;
         Module1.GeometryVectorBegin(vector, iterator);
         Module1.GeometryVectorBegin(other, foreign);
         Assert.Throws<System.ArgumentException>(() => Module1.GeometryVectorAt(vector, 2u));
         Assert.Throws<System.ArgumentException>(() => Module1.GeometryIteratorAdvance(iterator, -1));
         Assert.Throws<System.ArgumentException>(() => Module1.GeometryIteratorAdvance(iterator, 3));
         Module1.GeometryIteratorAdvance(iterator, 2);
-        Assert.Throws<System.ArgumentException>(() => Module1.GeometryConstIteratorDifference((std.lb*)iterator, (std.lb*)foreign));
+        Assert.Throws<System.ArgumentException>(() => Module1.GeometryConstIteratorDifference((std.GeometryConstIterator*)iterator, (std.GeometryConstIterator*)foreign));
         Assert.Throws<System.InvalidOperationException>(() => Module1.GeometryVectorBuy(other, Module1.GeometryVectorMaxSize(other) + 1u));
         Destroy(vector);
         Destroy(other);

@@ -21,7 +21,7 @@ public unsafe class TracerTests {
     [Fact]
     public void SavesABinaryPpm() {
         PPMImage* image = (PPMImage*)Module1.@new((uint)sizeof(PPMImage));
-        Module1.PixelVectorInit((std.mp*)image, 2u);
+        Module1.PixelVectorInit((std.PixelVector*)image, 2u);
         *(int*)((nint)image + 24) = 2;
         *(int*)((nint)image + 28) = 1;
         byte* pixels = (byte*)(*(int*)((nint)image + 12));
