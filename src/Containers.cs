@@ -7,7 +7,7 @@ internal partial class Module1 {
     /// <summary>
     /// The container an iterator belongs to, found through its _Aux_cont; null when it has none.
     /// </summary>
-    internal static unsafe std._Container_base_aux* inq(std._Iterator_base_aux* self) {
+    internal static unsafe std._Container_base_aux* IteratorGetContainer(std._Iterator_base_aux* self) {
         std._Container_base_aux* container = null;
         if (*(int*)self != 0) {
             container = AuxContGetContainer((std._Aux_cont*)(*(int*)self));
@@ -30,65 +30,65 @@ internal partial class Module1 {
     /// <summary>
     /// The vector's length error.
     /// </summary>
-    internal static void iqs() {
+    internal static void GeometryVectorLengthError() {
         throw new System.InvalidOperationException("vector<T> too long");
     }
-    internal static void irb() {
-        iqs();
+    internal static void LightVectorLengthError() {
+        GeometryVectorLengthError();
     }
     /// <summary>
     /// Allocates _Count 4-byte elements. A count whose byte size does not fit in 32 bits is an
     /// OutOfMemoryException.
     /// </summary>
-    internal static unsafe IGeometryObject** isf(uint _Count, int __unnamed001) {
+    internal static unsafe IGeometryObject** GeometryAllocate(uint _Count, int __unnamed001) {
         if (uint.MaxValue / 4u < _Count) {
             throw new System.OutOfMemoryException();
         }
         IGeometryObject** memory = (IGeometryObject**)@new(_Count * 4u);
         return memory;
     }
-    internal static unsafe Light** isp(uint _Count, int __unnamed001) {
-        Light** memory = (Light**)isf(_Count, 0);
+    internal static unsafe Light** LightAllocate(uint _Count, int __unnamed001) {
+        Light** memory = (Light**)GeometryAllocate(_Count, 0);
         return memory;
     }
-    internal static unsafe std._Aux_cont* isq(uint _Count, int __unnamed001) {
-        std._Aux_cont* memory = (std._Aux_cont*)isf(_Count, 0);
+    internal static unsafe std._Aux_cont* AuxContAllocate(uint _Count, int __unnamed001) {
+        std._Aux_cont* memory = (std._Aux_cont*)GeometryAllocate(_Count, 0);
         return memory;
     }
     /// <summary>
     /// Uninitialized fill of _Count slots with *_Val.
     /// </summary>
-    internal static unsafe void iry(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* _Al) {
+    internal static unsafe void GeometryUninitializedFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         GeometryFillCount(_First, _Count, _Val, _Al, GeometryPtrCategory(&_First, &_First), tag);
     }
-    internal static unsafe void irz(Light** _First, uint _Count, Light** _Val, std.LightAllocator* _Al) {
+    internal static unsafe void LightUninitializedFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         LightFillCount(_First, _Count, _Val, _Al, LightPtrCategory(&_First, &_First), tag);
     }
-    internal static unsafe void ith(IGeometryObject** _First, uint _Count, IGeometryObject** _Val) {
+    internal static unsafe void GeometryUncheckedFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val) {
         std._Range_checked_iterator_tag tag;
         GeometryFillCount(_First, _Count, _Val, tag);
     }
-    internal static unsafe void iti(Light** _First, uint _Count, Light** _Val) {
+    internal static unsafe void LightUncheckedFillCount(Light** _First, uint _Count, Light** _Val) {
         std._Range_checked_iterator_tag tag;
         LightFillCount(_First, _Count, _Val, tag);
     }
-    internal static unsafe void isa(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al) {
+    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al) {
         GeometryDestroyRange(_First, _Last, _Al, GeometryPtrCategory(&_First, &_Last));
     }
-    internal static unsafe void isk(Light** _First, Light** _Last, std.LightAllocator* _Al) {
+    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.LightAllocator* _Al) {
         LightDestroyRange(_First, _Last, _Al, LightPtrCategory(&_First, &_Last));
     }
     /// <summary>
     /// Uninitialized move of [_First, _Last) to _Dest; returns one past the last slot written.
     /// </summary>
-    internal static unsafe IGeometryObject** isv(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
+    internal static unsafe IGeometryObject** GeometryUninitializedMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         IGeometryObject** result = GeometryMove(_First, _Last, _Dest, _Al, GeometryMoveCategory(&_First), tag);
         return result;
     }
-    internal static unsafe Light** itb(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
+    internal static unsafe Light** LightUninitializedMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         Light** result = LightMove(_First, _Last, _Dest, _Al, LightMoveCategory(&_First), tag);
         return result;
@@ -96,17 +96,17 @@ internal partial class Module1 {
     /// <summary>
     /// Uninitialized copy of [_First, _Last) to _Dest; returns one past the last slot written.
     /// </summary>
-    internal static unsafe IGeometryObject** itr(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
+    internal static unsafe IGeometryObject** GeometryUninitializedCopy(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         IGeometryObject** result = GeometryCopyForward(_First, _Last, _Dest, _Al, GeometryPtrCategory(&_First, &_Dest), tag);
         return result;
     }
-    internal static unsafe Light** its(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
+    internal static unsafe Light** LightUninitializedCopy(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
         Light** result = LightCopyForward(_First, _Last, _Dest, _Al, LightPtrCategory(&_First, &_Dest), tag);
         return result;
     }
-    internal static unsafe void izn(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al) {
+    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al) {
         PixelDestroyRange(_First, _Last, _Al, PixelPtrCategory(&_First, &_Last));
     }
     /// <summary>
@@ -140,7 +140,7 @@ internal partial class Module1 {
                 capacity = size + 1u;
             }
             if (GeometryVectorMaxSize(self) < capacity) {
-                iqs();
+                GeometryVectorLengthError();
             }
             IGeometryObject** block = GeometryAllocatorAllocate((std.GeometryAllocator*)((nint)self + 8), capacity);
             IGeometryObject** last = GeometryVectorCopyRange(self, (IGeometryObject**)(*(int*)((nint)self + 12)), (IGeometryObject**)(*(int*)((nint)self + 16)), block);
@@ -181,7 +181,7 @@ internal partial class Module1 {
                 capacity = size + 1u;
             }
             if (LightVectorMaxSize(self) < capacity) {
-                irb();
+                LightVectorLengthError();
             }
             Light** block = LightAllocatorAllocate((std.LightAllocator*)((nint)self + 8), capacity);
             Light** last = LightVectorCopyRange(self, (Light**)(*(int*)((nint)self + 12)), (Light**)(*(int*)((nint)self + 16)), block);

@@ -137,7 +137,7 @@ internal partial class Module1 {
     internal static unsafe void delete(void* pointer, void* place) {
     }
     internal static unsafe void BadWeakPtrDestroy(std.tr1.bad_weak_ptr* self) {
-        djo((std.exception*)self);
+        ExceptionDestroy((std.exception*)self);
     }
     /// <summary>
     /// Always returns null, so no deleter is ever found, whatever the type.
@@ -166,8 +166,8 @@ internal partial class Module1 {
     /// The member at offset 212 is destroyed first, and then the base part at the same address.
     /// </summary>
     internal static unsafe void SphereDestroy(Sphere* self) {
-        ioj((Sphere*)((nint)self + 212));
-        ioh((IGeometryObject*)((nint)self + 212));
+        SphereDestroyBody((Sphere*)((nint)self + 212));
+        GeometryObjectDestroy((IGeometryObject*)((nint)self + 212));
     }
     internal static void InitConst32Unit1Second() {
         cpd = 32;
@@ -250,7 +250,7 @@ internal partial class Module1 {
             allocated = false;
         } else {
             if (GeometryVectorMaxSize(self) < _Capacity) {
-                iqs();
+                GeometryVectorLengthError();
             } else {
                 *(int*)((nint)self + 12) = (int)GeometryAllocatorAllocate((std.GeometryAllocator*)((nint)self + 8), _Capacity);
                 *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
@@ -279,7 +279,7 @@ internal partial class Module1 {
     /// slot written.
     /// </summary>
     internal static unsafe IGeometryObject** GeometryVectorFill(std.GeometryVector* self, IGeometryObject** _Ptr, uint _Count, IGeometryObject** _Val) {
-        iry(_Ptr, _Count, _Val, (std.GeometryAllocator*)((nint)self + 8));
+        GeometryUninitializedFillCount(_Ptr, _Count, _Val, (std.GeometryAllocator*)((nint)self + 8));
         IGeometryObject** end = (IGeometryObject**)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
@@ -316,7 +316,7 @@ internal partial class Module1 {
             allocated = false;
         } else {
             if (LightVectorMaxSize(self) < _Capacity) {
-                irb();
+                LightVectorLengthError();
             } else {
                 *(int*)((nint)self + 12) = (int)LightAllocatorAllocate((std.LightAllocator*)((nint)self + 8), _Capacity);
                 *(int*)((nint)self + 16) = *(int*)((nint)self + 12);
@@ -339,7 +339,7 @@ internal partial class Module1 {
         *(int*)((nint)self + 20) = 0;
     }
     internal static unsafe Light** LightVectorFill(std.LightVector* self, Light** _Ptr, uint _Count, Light** _Val) {
-        irz(_Ptr, _Count, _Val, (std.LightAllocator*)((nint)self + 8));
+        LightUninitializedFillCount(_Ptr, _Count, _Val, (std.LightAllocator*)((nint)self + 8));
         Light** end = (Light**)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
@@ -362,14 +362,14 @@ internal partial class Module1 {
         return maxSize;
     }
     internal static unsafe void GeometryVectorDestroyRange(std.GeometryVector* self, IGeometryObject** _First, IGeometryObject** _Last) {
-        isa(_First, _Last, (std.GeometryAllocator*)((nint)self + 8));
+        GeometryDestroyRange(_First, _Last, (std.GeometryAllocator*)((nint)self + 8));
     }
 
     internal static unsafe void GeometryAllocatorDeallocate(std.GeometryAllocator* self, IGeometryObject** _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe IGeometryObject** GeometryAllocatorAllocate(std.GeometryAllocator* self, uint _Count) {
-        IGeometryObject** memory = isf(_Count, 0);
+        IGeometryObject** memory = GeometryAllocate(_Count, 0);
         return memory;
     }
 
@@ -386,14 +386,14 @@ internal partial class Module1 {
         return maxSize;
     }
     internal static unsafe void LightVectorDestroyRange(std.LightVector* self, Light** _First, Light** _Last) {
-        isk(_First, _Last, (std.LightAllocator*)((nint)self + 8));
+        LightDestroyRange(_First, _Last, (std.LightAllocator*)((nint)self + 8));
     }
 
     internal static unsafe void LightAllocatorDeallocate(std.LightAllocator* self, Light** _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe Light** LightAllocatorAllocate(std.LightAllocator* self, uint _Count) {
-        Light** memory = isp(_Count, 0);
+        Light** memory = LightAllocate(_Count, 0);
         return memory;
     }
     internal static unsafe std.GeometryIterator* GeometryIteratorInit(std.GeometryIterator* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
@@ -441,7 +441,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* self, uint _Count) {
-        std._Aux_cont* memory = isq(_Count, 0);
+        std._Aux_cont* memory = AuxContAllocate(_Count, 0);
         return memory;
     }
     /// <summary>
@@ -520,7 +520,7 @@ internal partial class Module1 {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 12))) {
+        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)IteratorGetContainer((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)IteratorGetContainer((std._Iterator_base_aux*)self) + 12))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
@@ -534,7 +534,7 @@ internal partial class Module1 {
         if (!IteratorHasContainer((std._Iterator_base_aux*)self)) {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)inq((std._Iterator_base_aux*)self) + 12))) {
+        if ((uint)(*(int*)((nint)self + 4) + _Off * 4) > (uint)(*(int*)((nint)IteratorGetContainer((std._Iterator_base_aux*)self) + 16)) || (uint)(*(int*)((nint)self + 4) + _Off * 4) < (uint)(*(int*)((nint)IteratorGetContainer((std._Iterator_base_aux*)self) + 12))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
@@ -542,14 +542,14 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe IGeometryObject** GeometryVectorCopyRange(std.GeometryVector* self, IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Ptr) {
-        IGeometryObject** end = isv(_First, _Last, _Ptr, (std.GeometryAllocator*)((nint)self + 8));
+        IGeometryObject** end = GeometryUninitializedMove(_First, _Last, _Ptr, (std.GeometryAllocator*)((nint)self + 8));
         return end;
     }
     internal static unsafe std.AuxAllocator* AuxAllocatorFromGeometry(std.AuxAllocator* self, std.GeometryAllocator* other) {
         return self;
     }
     internal static unsafe Light** LightVectorCopyRange(std.LightVector* self, Light** _First, Light** _Last, Light** _Ptr) {
-        Light** end = itb(_First, _Last, _Ptr, (std.LightAllocator*)((nint)self + 8));
+        Light** end = LightUninitializedMove(_First, _Last, _Ptr, (std.LightAllocator*)((nint)self + 8));
         return end;
     }
     internal static unsafe std.AuxAllocator* AuxAllocatorFromLight(std.AuxAllocator* self, std.LightAllocator* other) {
@@ -563,7 +563,7 @@ internal partial class Module1 {
     }
     internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* __unnamed003,
         std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        ith(_First, _Count, _Val);
+        GeometryUncheckedFillCount(_First, _Count, _Val);
     }
     internal static unsafe std._Scalar_ptr_iterator_tag LightPtrCategory(Light*** first, Light*** second) {
         std._Scalar_ptr_iterator_tag result, tag;
@@ -572,7 +572,7 @@ internal partial class Module1 {
     }
     internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* __unnamed003,
         std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        iti(_First, _Count, _Val);
+        LightUncheckedFillCount(_First, _Count, _Val);
     }
     internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
     }
@@ -625,7 +625,7 @@ internal partial class Module1 {
     }
     internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
         std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        IGeometryObject** result = itr(_First, _Last, _Dest, _Al);
+        IGeometryObject** result = GeometryUninitializedCopy(_First, _Last, _Dest, _Al);
         return result;
     }
     internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
@@ -649,7 +649,7 @@ internal partial class Module1 {
     }
     internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Undefined_move_tag __unnamed004,
         std._Range_checked_iterator_tag __unnamed005) {
-        Light** result = its(_First, _Last, _Dest, _Al);
+        Light** result = LightUninitializedCopy(_First, _Last, _Dest, _Al);
         return result;
     }
     internal static unsafe Light** LightCheckedBase(Light*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
@@ -771,15 +771,15 @@ internal partial class Module1 {
     /// Same order as SphereDestroy, using offset 204.
     /// </summary>
     internal static unsafe void PlaneDestroy(Plane* self) {
-        iyx((Plane*)((nint)self + 204));
-        ioh((IGeometryObject*)((nint)self + 204));
+        PlaneDestroyBody((Plane*)((nint)self + 204));
+        GeometryObjectDestroy((IGeometryObject*)((nint)self + 204));
     }
     /// <summary>
     /// The destructor body always runs. Bit 0 of flags decides whether the memory is also freed.
     /// The pointer is returned in both cases.
     /// </summary>
     internal static unsafe void* GeometrySceneGroupDeletingDestroy(GeometrySceneGroup* self, uint flags) {
-        ipe(self);
+        GeometrySceneGroupDestroy(self);
         if ((flags & 1u) != 0u) {
             delete((void*)self);
         }
@@ -790,7 +790,7 @@ internal partial class Module1 {
     /// Same flag rule as GeometrySceneGroupDeletingDestroy.
     /// </summary>
     internal static unsafe void* PPMImageDeletingDestroy(PPMImage* self, uint flags) {
-        izd(self);
+        PPMImageDestroy(self);
         if ((flags & 1u) != 0u) {
             delete((void*)self);
         }
@@ -829,7 +829,7 @@ internal partial class Module1 {
         *(int*)((nint)self + 20) = 0;
     }
     internal static unsafe void PixelVectorDestroyRange(std.PixelVector* self, Pixel* _First, Pixel* _Last) {
-        izn(_First, _Last, (std.PixelAllocator*)((nint)self + 8));
+        PixelDestroyRange(_First, _Last, (std.PixelAllocator*)((nint)self + 8));
     }
     internal static unsafe void PixelAllocatorDeallocate(std.PixelAllocator* self, Pixel* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);

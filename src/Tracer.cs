@@ -7,23 +7,23 @@ internal partial class Module1 {
     /// <summary>
     /// IGeometryObject's teardown: its SurfaceMaterial at +8.
     /// </summary>
-    internal static unsafe void ioh(IGeometryObject* self) {
+    internal static unsafe void GeometryObjectDestroy(IGeometryObject* self) {
         SurfaceMaterialDestroy((SurfaceMaterial*)((nint)self + 8));
     }
     /// <summary>
     /// Sphere's own teardown, reached through its IGeometryObject part; it owns nothing on the heap.
     /// </summary>
-    internal static unsafe void ioj(Sphere* self) {
+    internal static unsafe void SphereDestroyBody(Sphere* self) {
     }
     /// <summary>
     /// Plane's own teardown, reached through its IGeometryObject part; it owns nothing on the heap.
     /// </summary>
-    internal static unsafe void iyx(Plane* self) {
+    internal static unsafe void PlaneDestroyBody(Plane* self) {
     }
     /// <summary>
     /// The scene's teardown: deletes every object (by its kind) and every light, then both vectors.
     /// </summary>
-    internal static unsafe void ipe(GeometrySceneGroup* self) {
+    internal static unsafe void GeometrySceneGroupDestroy(GeometrySceneGroup* self) {
         for (uint i = 0u; i < GeometryVectorSize((std.GeometryVector*)self); i++) {
             IGeometryObject* item = (IGeometryObject*)(*(int*)GeometryVectorAt((std.GeometryVector*)self, i));
             if (*(int*)item == 1) {
@@ -47,7 +47,7 @@ internal partial class Module1 {
     /// <summary>
     /// The image's teardown: its pixel vector.
     /// </summary>
-    internal static unsafe void izd(PPMImage* self) {
+    internal static unsafe void PPMImageDestroy(PPMImage* self) {
         PixelVectorTidy((std.PixelVector*)self);
         PixelVectorValDestroy((std.PixelVectorVal*)self);
     }

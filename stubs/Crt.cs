@@ -125,7 +125,7 @@ internal partial class Module1 {
     /// std::exception's teardown: the message pointer sits at +4, and the int at +8 says whether
     /// the exception owns it; an owned message is freed.
     /// </summary>
-    internal static unsafe void djo(std.exception* self) {
+    internal static unsafe void ExceptionDestroy(std.exception* self) {
         if (*(int*)((nint)self + 8) != 0) {
             delete((void*)(*(int*)((nint)self + 4)));
         }
