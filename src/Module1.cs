@@ -44,31 +44,31 @@ internal partial class Module1 {
         return result;
     }
     internal static void InitYesUnit1() {
-        cpz = vc_attributes.YesNoMaybe.Yes;
+        YesUnit1 = vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitNoUnit1() {
-        cpx = vc_attributes.YesNoMaybe.No;
+        NoUnit1 = vc_attributes.YesNoMaybe.No;
     }
     internal static void InitMaybeUnit1() {
-        cpv = vc_attributes.YesNoMaybe.Maybe;
+        MaybeUnit1 = vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitNoAccessUnit1() {
-        cpt = vc_attributes.AccessType.NoAccess;
+        NoAccessUnit1 = vc_attributes.AccessType.NoAccess;
     }
     internal static void InitReadUnit1() {
-        cpr = vc_attributes.AccessType.Read;
+        ReadUnit1 = vc_attributes.AccessType.Read;
     }
     internal static void InitWriteUnit1() {
-        cpp = vc_attributes.AccessType.Write;
+        WriteUnit1 = vc_attributes.AccessType.Write;
     }
     internal static void InitReadWriteUnit1() {
-        cpn = vc_attributes.AccessType.ReadWrite;
+        ReadWriteUnit1 = vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinityUnit1() {
-        cpl = double.PositiveInfinity;
+        InfinityUnit1 = double.PositiveInfinity;
     }
     internal static void InitInfinityCopyUnit1() {
-        cpj = cpl;
+        InfinityCopyUnit1 = InfinityUnit1;
     }
     internal static double abs(double _X) {
         double result = fabs(_X);
@@ -147,7 +147,7 @@ internal partial class Module1 {
         return result;
     }
     internal static void InitConst32Unit1() {
-        cpf = 32;
+        Const32Unit1 = 32;
     }
     internal static unsafe color* ColorInit(color* self) {
         return self;
@@ -170,7 +170,7 @@ internal partial class Module1 {
         GeometryObjectDestroy((IGeometryObject*)((nint)self + 212));
     }
     internal static void InitConst32Unit1Second() {
-        cpd = 32;
+        Const32Unit1Second = 32;
     }
 
     /// <summary>
@@ -724,34 +724,34 @@ internal partial class Module1 {
         return result;
     }
     internal static void InitYesUnit2() {
-        ctf = vc_attributes.YesNoMaybe.Yes;
+        YesUnit2 = vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitNoUnit2() {
-        ctd = vc_attributes.YesNoMaybe.No;
+        NoUnit2 = vc_attributes.YesNoMaybe.No;
     }
     internal static void InitMaybeUnit2() {
-        ctb = vc_attributes.YesNoMaybe.Maybe;
+        MaybeUnit2 = vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitNoAccessUnit2() {
-        csz = vc_attributes.AccessType.NoAccess;
+        NoAccessUnit2 = vc_attributes.AccessType.NoAccess;
     }
     internal static void InitReadUnit2() {
-        csx = vc_attributes.AccessType.Read;
+        ReadUnit2 = vc_attributes.AccessType.Read;
     }
     internal static void InitWriteUnit2() {
-        csv = vc_attributes.AccessType.Write;
+        WriteUnit2 = vc_attributes.AccessType.Write;
     }
     internal static void InitReadWriteUnit2() {
-        cst = vc_attributes.AccessType.ReadWrite;
+        ReadWriteUnit2 = vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinityUnit2() {
-        csp = double.PositiveInfinity;
+        InfinityUnit2 = double.PositiveInfinity;
     }
     internal static void InitInfinityCopyUnit2() {
-        csn = csp;
+        InfinityCopyUnit2 = InfinityUnit2;
     }
     internal static void InitConst32Unit2() {
-        csl = 32;
+        Const32Unit2 = 32;
     }
     /// <summary>
     /// Each channel is truncated to an int and then keeps only its low 8 bits. For example, 200.7
@@ -765,7 +765,7 @@ internal partial class Module1 {
         return self;
     }
     internal static void InitConst32Unit2Second() {
-        csj = 32;
+        Const32Unit2Second = 32;
     }
     /// <summary>
     /// Same order as SphereDestroy, using offset 204.
@@ -835,10 +835,10 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe void InitZeroFieldA() {
-        alm = 0;
+        ZeroFieldA = 0;
     }
     internal static unsafe void InitZeroFieldB() {
-        afj = 0;
+        ZeroFieldB = 0;
     }
     internal static unsafe std._Nonscalar_ptr_iterator_tag PixelPtrCategory(Pixel** first, Pixel** second) {
         std._Nonscalar_ptr_iterator_tag result, tag;
@@ -860,90 +860,90 @@ internal partial class Module1 {
     internal static unsafe void PixelDestroy(Pixel* _Ptr) {
     }
     internal static void InitYesUnit3() {
-        cun = vc_attributes.YesNoMaybe.Yes;
+        YesUnit3 = vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitNoUnit3() {
-        cul = vc_attributes.YesNoMaybe.No;
+        NoUnit3 = vc_attributes.YesNoMaybe.No;
     }
     internal static void InitMaybeUnit3() {
-        cuj = vc_attributes.YesNoMaybe.Maybe;
+        MaybeUnit3 = vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitNoAccessUnit3() {
-        cuh = vc_attributes.AccessType.NoAccess;
+        NoAccessUnit3 = vc_attributes.AccessType.NoAccess;
     }
     internal static void InitReadUnit3() {
-        cuf = vc_attributes.AccessType.Read;
+        ReadUnit3 = vc_attributes.AccessType.Read;
     }
     internal static void InitWriteUnit3() {
-        cud = vc_attributes.AccessType.Write;
+        WriteUnit3 = vc_attributes.AccessType.Write;
     }
     internal static void InitReadWriteUnit3() {
-        cub = vc_attributes.AccessType.ReadWrite;
+        ReadWriteUnit3 = vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinityUnit3() {
-        ctz = double.PositiveInfinity;
+        InfinityUnit3 = double.PositiveInfinity;
     }
     internal static void InitInfinityCopyUnit3() {
-        ctx = ctz;
+        InfinityCopyUnit3 = InfinityUnit3;
     }
     internal static void InitConst32Unit3() {
-        ctt = 32;
+        Const32Unit3 = 32;
     }
     internal static void InitYesUnit4() {
-        cvu = vc_attributes.YesNoMaybe.Yes;
+        YesUnit4 = vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitNoUnit4() {
-        cvs = vc_attributes.YesNoMaybe.No;
+        NoUnit4 = vc_attributes.YesNoMaybe.No;
     }
     internal static void InitMaybeUnit4() {
-        cvq = vc_attributes.YesNoMaybe.Maybe;
+        MaybeUnit4 = vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitNoAccessUnit4() {
-        cvo = vc_attributes.AccessType.NoAccess;
+        NoAccessUnit4 = vc_attributes.AccessType.NoAccess;
     }
     internal static void InitReadUnit4() {
-        cvm = vc_attributes.AccessType.Read;
+        ReadUnit4 = vc_attributes.AccessType.Read;
     }
     internal static void InitWriteUnit4() {
-        cvk = vc_attributes.AccessType.Write;
+        WriteUnit4 = vc_attributes.AccessType.Write;
     }
     internal static void InitReadWriteUnit4() {
-        cvi = vc_attributes.AccessType.ReadWrite;
+        ReadWriteUnit4 = vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinityUnit4() {
-        cvg = double.PositiveInfinity;
+        InfinityUnit4 = double.PositiveInfinity;
     }
     internal static void InitInfinityCopyUnit4() {
-        cve = cvg;
+        InfinityCopyUnit4 = InfinityUnit4;
     }
     internal static void InitConst32Unit4() {
-        cva = 32;
+        Const32Unit4 = 32;
     }
     internal static void InitYesUnit5() {
-        cwz = vc_attributes.YesNoMaybe.Yes;
+        YesUnit5 = vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitNoUnit5() {
-        cwx = vc_attributes.YesNoMaybe.No;
+        NoUnit5 = vc_attributes.YesNoMaybe.No;
     }
     internal static void InitMaybeUnit5() {
-        cwv = vc_attributes.YesNoMaybe.Maybe;
+        MaybeUnit5 = vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitNoAccessUnit5() {
-        cwt = vc_attributes.AccessType.NoAccess;
+        NoAccessUnit5 = vc_attributes.AccessType.NoAccess;
     }
     internal static void InitReadUnit5() {
-        cwr = vc_attributes.AccessType.Read;
+        ReadUnit5 = vc_attributes.AccessType.Read;
     }
     internal static void InitWriteUnit5() {
-        cwp = vc_attributes.AccessType.Write;
+        WriteUnit5 = vc_attributes.AccessType.Write;
     }
     internal static void InitReadWriteUnit5() {
-        cwn = vc_attributes.AccessType.ReadWrite;
+        ReadWriteUnit5 = vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinityUnit5() {
-        cwl = double.PositiveInfinity;
+        InfinityUnit5 = double.PositiveInfinity;
     }
     internal static void InitInfinityCopyUnit5() {
-        cwj = cwl;
+        InfinityCopyUnit5 = InfinityUnit5;
     }
 }

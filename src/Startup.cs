@@ -2,10 +2,10 @@
 /// The module's globals, its start-up and the program's entry point.
 /// </summary>
 internal partial class Module1 {
-    internal static vc_attributes.YesNoMaybe cpz, cpx, cpv, ctf, ctd, ctb, cun, cul, cuj, cvu, cvs, cvq, cwz, cwx, cwv;
-    internal static vc_attributes.AccessType cpt, cpr, cpp, cpn, csz, csx, csv, cst, cuh, cuf, cud, cub, cvo, cvm, cvk, cvi, cwt, cwr, cwp, cwn;
-    internal static double cpl, cpj, csp, csn, ctz, ctx, cvg, cve, cwl, cwj;
-    internal static int cpf, cpd, csl, csj, ctt, cva, alm, afj;
+    internal static vc_attributes.YesNoMaybe YesUnit1, NoUnit1, MaybeUnit1, YesUnit2, NoUnit2, MaybeUnit2, YesUnit3, NoUnit3, MaybeUnit3, YesUnit4, NoUnit4, MaybeUnit4, YesUnit5, NoUnit5, MaybeUnit5;
+    internal static vc_attributes.AccessType NoAccessUnit1, ReadUnit1, WriteUnit1, ReadWriteUnit1, NoAccessUnit2, ReadUnit2, WriteUnit2, ReadWriteUnit2, NoAccessUnit3, ReadUnit3, WriteUnit3, ReadWriteUnit3, NoAccessUnit4, ReadUnit4, WriteUnit4, ReadWriteUnit4, NoAccessUnit5, ReadUnit5, WriteUnit5, ReadWriteUnit5;
+    internal static double InfinityUnit1, InfinityCopyUnit1, InfinityUnit2, InfinityCopyUnit2, InfinityUnit3, InfinityCopyUnit3, InfinityUnit4, InfinityCopyUnit4, InfinityUnit5, InfinityCopyUnit5;
+    internal static int Const32Unit1, Const32Unit1Second, Const32Unit2, Const32Unit2Second, Const32Unit3, Const32Unit4, ZeroFieldA, ZeroFieldB;
     /// <summary>
     /// Runs every Init* method, as the module's start-up did, so the globals hold their values
     /// before main runs.
