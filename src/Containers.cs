@@ -40,18 +40,18 @@ internal partial class Module1 {
     /// Allocates _Count 4-byte elements. A count whose byte size does not fit in 32 bits is an
     /// OutOfMemoryException.
     /// </summary>
-    internal static unsafe IGeometryObject** GeometryAllocate(uint _Count, int __unnamed001) {
+    internal static unsafe IGeometryObject** GeometryAllocate(uint _Count, int _Type) {
         if (uint.MaxValue / 4u < _Count) {
             throw new System.OutOfMemoryException();
         }
         IGeometryObject** memory = (IGeometryObject**)@new(_Count * 4u);
         return memory;
     }
-    internal static unsafe Light** LightAllocate(uint _Count, int __unnamed001) {
+    internal static unsafe Light** LightAllocate(uint _Count, int _Type) {
         Light** memory = (Light**)GeometryAllocate(_Count, 0);
         return memory;
     }
-    internal static unsafe std._Aux_cont* AuxContAllocate(uint _Count, int __unnamed001) {
+    internal static unsafe std._Aux_cont* AuxContAllocate(uint _Count, int _Type) {
         std._Aux_cont* memory = (std._Aux_cont*)GeometryAllocate(_Count, 0);
         return memory;
     }

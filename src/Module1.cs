@@ -130,7 +130,7 @@ internal partial class Module1 {
     /// Placement form: returns _Where unchanged and allocates nothing. The matching delete frees
     /// nothing.
     /// </summary>
-    internal static unsafe void* @new(uint __unnamed000, void* _Where) {
+    internal static unsafe void* @new(uint _Size, void* _Where) {
         void* result = _Where;
         return result;
     }
@@ -365,7 +365,7 @@ internal partial class Module1 {
         GeometryDestroyRange(_First, _Last, (std.GeometryAllocator*)((nint)self + 8));
     }
 
-    internal static unsafe void GeometryAllocatorDeallocate(std.GeometryAllocator* self, IGeometryObject** _Ptr, uint __unnamed001) {
+    internal static unsafe void GeometryAllocatorDeallocate(std.GeometryAllocator* self, IGeometryObject** _Ptr, uint _Count) {
         delete((void*)_Ptr);
     }
     internal static unsafe IGeometryObject** GeometryAllocatorAllocate(std.GeometryAllocator* self, uint _Count) {
@@ -373,7 +373,7 @@ internal partial class Module1 {
         return memory;
     }
 
-    internal static unsafe void AuxAllocatorDeallocate(std.AuxAllocator* self, std._Aux_cont* _Ptr, uint __unnamed001) {
+    internal static unsafe void AuxAllocatorDeallocate(std.AuxAllocator* self, std._Aux_cont* _Ptr, uint _Count) {
         delete((void*)_Ptr);
     }
     internal static unsafe std.LightIterator* LightVectorBegin(std.LightVector* self, std.LightIterator* result) {
@@ -389,7 +389,7 @@ internal partial class Module1 {
         LightDestroyRange(_First, _Last, (std.LightAllocator*)((nint)self + 8));
     }
 
-    internal static unsafe void LightAllocatorDeallocate(std.LightAllocator* self, Light** _Ptr, uint __unnamed001) {
+    internal static unsafe void LightAllocatorDeallocate(std.LightAllocator* self, Light** _Ptr, uint _Count) {
         delete((void*)_Ptr);
     }
     internal static unsafe Light** LightAllocatorAllocate(std.LightAllocator* self, uint _Count) {
@@ -561,8 +561,8 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* __unnamed003,
-        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* _Al,
+        std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         GeometryUncheckedFillCount(_First, _Count, _Val);
     }
     internal static unsafe std._Scalar_ptr_iterator_tag LightPtrCategory(Light*** first, Light*** second) {
@@ -570,11 +570,11 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* __unnamed003,
-        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* _Al,
+        std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         LightUncheckedFillCount(_First, _Count, _Val);
     }
-    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat) {
     }
     internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It) {
         IGeometryObject** result;
@@ -600,7 +600,7 @@ internal partial class Module1 {
         result = tag;
         return result;
     }
-    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat) {
     }
     internal static unsafe Light** LightCheckedBase(Light*** _It) {
         Light** result;
@@ -624,11 +624,11 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
-        std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _Checked) {
         IGeometryObject** result = GeometryUninitializedCopy(_First, _Last, _Dest, _Al);
         return result;
     }
-    internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+    internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It, std._Unchanged_checked_iterator_base_type_tag _BaseTag) {
         IGeometryObject** result = *_It;
         return result;
     }
@@ -638,7 +638,7 @@ internal partial class Module1 {
     /// copies nothing and returns _Dest.
     /// </summary>
     internal static unsafe IGeometryObject** GeometryCopyBackward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest,
-        std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+        std.random_access_iterator_tag _IterCat, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         int count = (int)((nint)_Last - (nint)_First >> 2);
         IGeometryObject** start = (IGeometryObject**)((nint)_Dest - count * 4);
         if (count > 0) {
@@ -647,20 +647,20 @@ internal partial class Module1 {
         IGeometryObject** result = start;
         return result;
     }
-    internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Undefined_move_tag __unnamed004,
-        std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Undefined_move_tag _MoveCat,
+        std._Range_checked_iterator_tag _Checked) {
         Light** result = LightUninitializedCopy(_First, _Last, _Dest, _Al);
         return result;
     }
-    internal static unsafe Light** LightCheckedBase(Light*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+    internal static unsafe Light** LightCheckedBase(Light*** _It, std._Unchanged_checked_iterator_base_type_tag _BaseTag) {
         Light** result = *_It;
         return result;
     }
     /// <summary>
     /// Same rule as GeometryCopyBackward, for Light pointers.
     /// </summary>
-    internal static unsafe Light** LightCopyBackward(Light** _First, Light** _Last, Light** _Dest, std.random_access_iterator_tag __unnamed003,
-        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe Light** LightCopyBackward(Light** _First, Light** _Last, Light** _Dest, std.random_access_iterator_tag _IterCat,
+        std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         int count = (int)((nint)_Last - (nint)_First >> 2);
         Light** start = (Light**)((nint)_Dest - count * 4);
         if (count > 0) {
@@ -680,14 +680,14 @@ internal partial class Module1 {
     /// <summary>
     /// Writes *_Val into _Count consecutive 4-byte slots. A count of 0 writes nothing.
     /// </summary>
-    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std._Range_checked_iterator_tag __unnamed003) {
+    internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std._Range_checked_iterator_tag _Checked) {
         while (0u < _Count) {
             *(int*)_First = *(int*)_Val;
             _Count = _Count - 1u;
             _First = (IGeometryObject**)((nint)_First + 4);
         }
     }
-    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std._Range_checked_iterator_tag __unnamed003) {
+    internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std._Range_checked_iterator_tag _Checked) {
         while (0u < _Count) {
             *(int*)_First = *(int*)_Val;
             _Count = _Count - 1u;
@@ -698,8 +698,8 @@ internal partial class Module1 {
     /// Copies [_First, _Last) to _Dest and returns one past the last written slot. For example, 3
     /// elements returns _Dest + 12 bytes.
     /// </summary>
-    internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* __unnamed003,
-        std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
+        std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
         IGeometryObject** result;
         IGeometryObject** end = (IGeometryObject**)((nint)_Dest + (int)(count * 4u));
@@ -712,8 +712,8 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule as GeometryCopyForward, for Light pointers.
     /// </summary>
-    internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004,
-        std._Range_checked_iterator_tag __unnamed005) {
+    internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat,
+        std._Range_checked_iterator_tag _Checked) {
         uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
         Light** result;
         Light** end = (Light**)((nint)_Dest + (int)(count * 4u));
@@ -831,7 +831,7 @@ internal partial class Module1 {
     internal static unsafe void PixelVectorDestroyRange(std.PixelVector* self, Pixel* _First, Pixel* _Last) {
         PixelDestroyRange(_First, _Last, (std.PixelAllocator*)((nint)self + 8));
     }
-    internal static unsafe void PixelAllocatorDeallocate(std.PixelAllocator* self, Pixel* _Ptr, uint __unnamed001) {
+    internal static unsafe void PixelAllocatorDeallocate(std.PixelAllocator* self, Pixel* _Ptr, uint _Count) {
         delete((void*)_Ptr);
     }
     internal static unsafe void InitZeroFieldA() {
@@ -848,7 +848,7 @@ internal partial class Module1 {
     /// <summary>
     /// Steps 3 bytes per pixel, which matches the element size used in PixelVectorTidy.
     /// </summary>
-    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al, std._Nonscalar_ptr_iterator_tag _PtrCat) {
         while ((nint)_First != (nint)_Last) {
             PixelAllocatorDestroy(_Al, _First);
             _First = (Pixel*)((nint)_First + 3);
