@@ -85,26 +85,22 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe IGeometryObject** GeometryUninitializedMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
-        IGeometryObject** result = GeometryMove(_First, _Last, _Dest, _Al, GeometryMoveCategory(&_First), tag);
-        return result;
+        return GeometryMove(_First, _Last, _Dest, _Al, GeometryMoveCategory(&_First), tag);
     }
     internal static unsafe Light** LightUninitializedMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
-        Light** result = LightMove(_First, _Last, _Dest, _Al, LightMoveCategory(&_First), tag);
-        return result;
+        return LightMove(_First, _Last, _Dest, _Al, LightMoveCategory(&_First), tag);
     }
     /// <summary>
     /// Uninitialized copy of [_First, _Last) to _Dest; returns one past the last slot written.
     /// </summary>
     internal static unsafe IGeometryObject** GeometryUninitializedCopy(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
-        IGeometryObject** result = GeometryCopyForward(_First, _Last, _Dest, _Al, GeometryPtrCategory(&_First, &_Dest), tag);
-        return result;
+        return GeometryCopyForward(_First, _Last, _Dest, _Al, GeometryPtrCategory(&_First, &_Dest), tag);
     }
     internal static unsafe Light** LightUninitializedCopy(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al) {
         std._Range_checked_iterator_tag tag;
-        Light** result = LightCopyForward(_First, _Last, _Dest, _Al, LightPtrCategory(&_First, &_Dest), tag);
-        return result;
+        return LightCopyForward(_First, _Last, _Dest, _Al, LightPtrCategory(&_First, &_Dest), tag);
     }
     internal static unsafe void PixelDestroyRange(Pixel* _First, Pixel* _Last, std.PixelAllocator* _Al) {
         PixelDestroyRange(_First, _Last, _Al, PixelPtrCategory(&_First, &_Last));

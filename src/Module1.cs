@@ -9,8 +9,8 @@ internal partial class Module1 {
         uint sourceLength, codePage, localeHandle;
         int mappedLength;
         uint result;
-        uint targetLength = (uint)(int)((nint)_end1 - (nint)_string1);
-        sourceLength = (uint)(int)((nint)_end2 - (nint)_string2);
+        uint targetLength = (uint)((nint)_end1 - (nint)_string1);
+        sourceLength = (uint)((nint)_end2 - (nint)_string2);
         result = uint.MaxValue;
         // With no locale vector given, the handle and code page come from the current thread
         // locale. Otherwise the first two ints of ploc supply them.
@@ -71,8 +71,7 @@ internal partial class Module1 {
         InfinityCopyUnit1 = InfinityUnit1;
     }
     internal static double abs(double _X) {
-        double result = fabs(_X);
-        return result;
+        return fabs(_X);
     }
     /// <summary>
     /// Stores the container pointer in the first 4 bytes of self.
@@ -112,8 +111,7 @@ internal partial class Module1 {
         } else {
             same = 0;
         }
-        bool result = same != 0;
-        return result;
+        return same != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorHasContainer(std._Iterator_base_aux* self) {
@@ -123,16 +121,14 @@ internal partial class Module1 {
         } else {
             hasContainer = 0;
         }
-        bool result = hasContainer != 0;
-        return result;
+        return hasContainer != 0;
     }
     /// <summary>
     /// Placement form: returns _Where unchanged and allocates nothing. The matching delete frees
     /// nothing.
     /// </summary>
     internal static unsafe void* @new(uint _Size, void* _Where) {
-        void* result = _Where;
-        return result;
+        return _Where;
     }
     internal static unsafe void delete(void* pointer, void* place) {
     }
@@ -143,8 +139,7 @@ internal partial class Module1 {
     /// Always returns null, so no deleter is ever found, whatever the type.
     /// </summary>
     internal static unsafe void* RefCountGetDeleter(std.tr1._Ref_count_base* self, type_info* type) {
-        void* result = null;
-        return result;
+        return null;
     }
     internal static void InitConst32Unit1() {
         Const32Unit1 = 32;
@@ -227,13 +222,11 @@ internal partial class Module1 {
         } else {
             capacity = *(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2;
         }
-        uint result = (uint)capacity;
-        return result;
+        return (uint)capacity;
     }
     internal static unsafe std.GeometryIterator* GeometryVectorEnd(std.GeometryVector* self, std.GeometryIterator* result) {
         GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
-        std.GeometryIterator* iterator = result;
-        return iterator;
+        return result;
     }
     /// <summary>
     /// Resets all three pointers before allocating, so a zero request leaves an empty vector and
@@ -298,13 +291,11 @@ internal partial class Module1 {
         } else {
             capacity = *(int*)((nint)self + 20) - *(int*)((nint)self + 12) >> 2;
         }
-        uint result = (uint)capacity;
-        return result;
+        return (uint)capacity;
     }
     internal static unsafe std.LightIterator* LightVectorEnd(std.LightVector* self, std.LightIterator* result) {
         LightIteratorInit(result, (Light**)(*(int*)((nint)self + 16)), (std._Container_base_aux*)self);
-        std.LightIterator* iterator = result;
-        return iterator;
+        return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LightVectorBuy(std.LightVector* self, uint _Capacity) {
@@ -354,8 +345,7 @@ internal partial class Module1 {
     
     internal static unsafe std.GeometryIterator* GeometryVectorBegin(std.GeometryVector* self, std.GeometryIterator* result) {
         GeometryIteratorInit(result, (IGeometryObject**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
-        std.GeometryIterator* iterator = result;
-        return iterator;
+        return result;
     }
     internal static unsafe uint GeometryVectorMaxSize(std.GeometryVector* self) {
         uint maxSize = GeometryAllocatorMaxSize((std.GeometryAllocator*)((nint)self + 8));
@@ -378,8 +368,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.LightIterator* LightVectorBegin(std.LightVector* self, std.LightIterator* result) {
         LightIteratorInit(result, (Light**)(*(int*)((nint)self + 12)), (std._Container_base_aux*)self);
-        std.LightIterator* iterator = result;
-        return iterator;
+        return result;
     }
     internal static unsafe uint LightVectorMaxSize(std.LightVector* self) {
         uint maxSize = LightAllocatorMaxSize((std.LightAllocator*)((nint)self + 8));
@@ -437,8 +426,7 @@ internal partial class Module1 {
         } else {
             chosen = 1u;
         }
-        uint result = chosen;
-        return result;
+        return chosen;
     }
     internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* self, uint _Count) {
         std._Aux_cont* memory = AuxContAllocate(_Count, 0);
@@ -455,13 +443,11 @@ internal partial class Module1 {
         } else {
             chosen = 1u;
         }
-        uint result = chosen;
-        return result;
+        return chosen;
     }
     internal static unsafe std.GeometryIterator* GeometryIteratorAdvance(std.GeometryIterator* self, int _Off) {
         GeometryConstIteratorAdvance((std.GeometryConstIterator*)self, _Off);
-        std.GeometryIterator* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// An iterator must belong to a vector, and its pointer must lie in [first, last]. The last
@@ -470,7 +456,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.GeometryConstIterator* GeometryConstIteratorInit(std.GeometryConstIterator* self, IGeometryObject** _Ptr, std._Container_base_aux* _Pvector) {
         GeometryRanitInit((std.GeometryRanit*)self);
-        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
+        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
             _invalid_parameter_noinfo();
         }
         IteratorBaseAuxAdopt((std._Iterator_base_aux*)self, _Pvector);
@@ -479,8 +465,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.LightIterator* LightIteratorAdvance(std.LightIterator* self, int _Off) {
         LightConstIteratorAdvance((std.LightConstIterator*)self, _Off);
-        std.LightIterator* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Same rule as GeometryConstIteratorInit: the pointer must lie in [first, last] of a vector
@@ -488,7 +473,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.LightConstIterator* LightConstIteratorInit(std.LightConstIterator* self, Light** _Ptr, std._Container_base_aux* _Pvector) {
         LightRanitInit((std.LightRanit*)self);
-        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
+        if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
             _invalid_parameter_noinfo();
         }
         IteratorBaseAuxAdopt((std._Iterator_base_aux*)self, _Pvector);
@@ -524,8 +509,7 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
-        std.GeometryConstIterator* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Same bounds rule as GeometryConstIteratorAdvance.
@@ -538,8 +522,7 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 4;
-        std.LightConstIterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe IGeometryObject** GeometryVectorCopyRange(std.GeometryVector* self, IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Ptr) {
         IGeometryObject** end = GeometryUninitializedMove(_First, _Last, _Ptr, (std.GeometryAllocator*)((nint)self + 8));
@@ -557,18 +540,16 @@ internal partial class Module1 {
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag GeometryPtrCategory(IGeometryObject*** first, IGeometryObject*** second) {
-        std._Scalar_ptr_iterator_tag result, tag;
-        result = tag;
-        return result;
+        std._Scalar_ptr_iterator_tag tag;
+        return tag;
     }
     internal static unsafe void GeometryFillCount(IGeometryObject** _First, uint _Count, IGeometryObject** _Val, std.GeometryAllocator* _Al,
         std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
         GeometryUncheckedFillCount(_First, _Count, _Val);
     }
     internal static unsafe std._Scalar_ptr_iterator_tag LightPtrCategory(Light*** first, Light*** second) {
-        std._Scalar_ptr_iterator_tag result, tag;
-        result = tag;
-        return result;
+        std._Scalar_ptr_iterator_tag tag;
+        return tag;
     }
     internal static unsafe void LightFillCount(Light** _First, uint _Count, Light** _Val, std.LightAllocator* _Al,
         std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
@@ -577,10 +558,8 @@ internal partial class Module1 {
     internal static unsafe void GeometryDestroyRange(IGeometryObject** _First, IGeometryObject** _Last, std.GeometryAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat) {
     }
     internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It) {
-        IGeometryObject** result;
         std._Unchanged_checked_iterator_base_type_tag tag;
-        result = GeometryCheckedBase(_It, tag);
-        return result;
+        return GeometryCheckedBase(_It, tag);
     }
     /// <summary>
     /// Writes *_Val into every slot of [_First, _Last). An empty range writes nothing.
@@ -592,21 +571,17 @@ internal partial class Module1 {
         }
     }
     internal static unsafe std.random_access_iterator_tag* GeometryIteratorCategory(std.random_access_iterator_tag* result, IGeometryObject*** first, IGeometryObject*** second) {
-        std.random_access_iterator_tag* tag = result;
-        return tag;
+        return result;
     }
     internal static unsafe std._Undefined_move_tag GeometryMoveCategory(IGeometryObject*** iterator) {
-        std._Undefined_move_tag result, tag;
-        result = tag;
-        return result;
+        std._Undefined_move_tag tag;
+        return tag;
     }
     internal static unsafe void LightDestroyRange(Light** _First, Light** _Last, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat) {
     }
     internal static unsafe Light** LightCheckedBase(Light*** _It) {
-        Light** result;
         std._Unchanged_checked_iterator_base_type_tag tag;
-        result = LightCheckedBase(_It, tag);
-        return result;
+        return LightCheckedBase(_It, tag);
     }
     internal static unsafe void LightFill(Light** _First, Light** _Last, Light** _Val) {
         while ((nint)_First != (nint)_Last) {
@@ -615,22 +590,18 @@ internal partial class Module1 {
         }
     }
     internal static unsafe std.random_access_iterator_tag* LightIteratorCategory(std.random_access_iterator_tag* result, Light*** first, Light*** second) {
-        std.random_access_iterator_tag* tag = result;
-        return tag;
+        return result;
     }
     internal static unsafe std._Undefined_move_tag LightMoveCategory(Light*** iterator) {
-        std._Undefined_move_tag result, tag;
-        result = tag;
-        return result;
+        std._Undefined_move_tag tag;
+        return tag;
     }
     internal static unsafe IGeometryObject** GeometryMove(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
         std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _Checked) {
-        IGeometryObject** result = GeometryUninitializedCopy(_First, _Last, _Dest, _Al);
-        return result;
+        return GeometryUninitializedCopy(_First, _Last, _Dest, _Al);
     }
     internal static unsafe IGeometryObject** GeometryCheckedBase(IGeometryObject*** _It, std._Unchanged_checked_iterator_base_type_tag _BaseTag) {
-        IGeometryObject** result = *_It;
-        return result;
+        return *_It;
     }
     /// <summary>
     /// _Dest is the end of the target range, and the copy lands just before it. memmove_s tolerates
@@ -644,17 +615,14 @@ internal partial class Module1 {
         if (count > 0) {
             memmove_s((void*)start, (uint)(count * 4), (void*)_First, (uint)(count * 4));
         }
-        IGeometryObject** result = start;
-        return result;
+        return start;
     }
     internal static unsafe Light** LightMove(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Undefined_move_tag _MoveCat,
         std._Range_checked_iterator_tag _Checked) {
-        Light** result = LightUninitializedCopy(_First, _Last, _Dest, _Al);
-        return result;
+        return LightUninitializedCopy(_First, _Last, _Dest, _Al);
     }
     internal static unsafe Light** LightCheckedBase(Light*** _It, std._Unchanged_checked_iterator_base_type_tag _BaseTag) {
-        Light** result = *_It;
-        return result;
+        return *_It;
     }
     /// <summary>
     /// Same rule as GeometryCopyBackward, for Light pointers.
@@ -666,16 +634,13 @@ internal partial class Module1 {
         if (count > 0) {
             memmove_s((void*)start, (uint)(count * 4), (void*)_First, (uint)(count * 4));
         }
-        Light** result = start;
-        return result;
+        return start;
     }
     internal static unsafe std.random_access_iterator_tag* GeometryIteratorCategory(std.random_access_iterator_tag* result, IGeometryObject*** iterator) {
-        std.random_access_iterator_tag* tag = result;
-        return tag;
+        return result;
     }
     internal static unsafe std.random_access_iterator_tag* LightIteratorCategory(std.random_access_iterator_tag* result, Light*** iterator) {
-        std.random_access_iterator_tag* tag = result;
-        return tag;
+        return result;
     }
     /// <summary>
     /// Writes *_Val into _Count consecutive 4-byte slots. A count of 0 writes nothing.
@@ -700,28 +665,24 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe IGeometryObject** GeometryCopyForward(IGeometryObject** _First, IGeometryObject** _Last, IGeometryObject** _Dest, std.GeometryAllocator* _Al,
         std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _Checked) {
-        uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
-        IGeometryObject** result;
+        uint count = (uint)((nint)_Last - (nint)_First >> 2);
         IGeometryObject** end = (IGeometryObject**)((nint)_Dest + (int)(count * 4u));
         if (count > 0u) {
             memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
         }
-        result = end;
-        return result;
+        return end;
     }
     /// <summary>
     /// Same rule as GeometryCopyForward, for Light pointers.
     /// </summary>
     internal static unsafe Light** LightCopyForward(Light** _First, Light** _Last, Light** _Dest, std.LightAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat,
         std._Range_checked_iterator_tag _Checked) {
-        uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
-        Light** result;
+        uint count = (uint)((nint)_Last - (nint)_First >> 2);
         Light** end = (Light**)((nint)_Dest + (int)(count * 4u));
         if (count > 0u) {
             memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
         }
-        result = end;
-        return result;
+        return end;
     }
     internal static void InitYesUnit2() {
         YesUnit2 = vc_attributes.YesNoMaybe.Yes;
@@ -759,9 +720,9 @@ internal partial class Module1 {
     /// the bytes are written in that same order.
     /// </summary>
     internal static unsafe Pixel* PixelFromColor(Pixel* self, color* _color) {
-        *(byte*)self = (byte)(sbyte)(int)(*(double*)_color);
-        *(byte*)((nint)self + 1) = (byte)(sbyte)(int)(*(double*)((nint)_color + 8));
-        *(byte*)((nint)self + 2) = (byte)(sbyte)(int)(*(double*)((nint)_color + 16));
+        *(byte*)self = (byte)(int)(*(double*)_color);
+        *(byte*)((nint)self + 1) = (byte)(int)(*(double*)((nint)_color + 8));
+        *(byte*)((nint)self + 2) = (byte)(int)(*(double*)((nint)_color + 16));
         return self;
     }
     internal static void InitConst32Unit2Second() {
@@ -783,8 +744,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)self);
         }
-        void* result = (void*)self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Same flag rule as GeometrySceneGroupDeletingDestroy.
@@ -794,8 +754,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)self);
         }
-        void* result = (void*)self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Windows Forms needs a single-threaded apartment. Visual styles and text rendering must be
@@ -804,12 +763,10 @@ internal partial class Module1 {
     /// </summary>
     [System.STAThread]
     internal static int main(string[] args) {
-        int exitCode = 0;
         System.Windows.Forms.Application.EnableVisualStyles();
         System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
         System.Windows.Forms.Application.Run(new sGUIRayTracer.Form1());
-        exitCode = 0;
-        return exitCode;
+        return 0;
     }
     internal static unsafe void PixelVectorValDestroy(std.PixelVectorVal* self) {
         PixelContainerBaseDestroy((std.PixelContainerBase*)self);
@@ -841,9 +798,8 @@ internal partial class Module1 {
         ZeroFieldB = 0;
     }
     internal static unsafe std._Nonscalar_ptr_iterator_tag PixelPtrCategory(Pixel** first, Pixel** second) {
-        std._Nonscalar_ptr_iterator_tag result, tag;
-        result = tag;
-        return result;
+        std._Nonscalar_ptr_iterator_tag tag;
+        return tag;
     }
     /// <summary>
     /// Steps 3 bytes per pixel, which matches the element size used in PixelVectorTidy.

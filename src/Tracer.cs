@@ -77,8 +77,7 @@ internal partial class Module1 {
         sphere[1] = y;
         sphere[2] = z;
         sphere[3] = radius;
-        IGeometryObject* result = GeometryObjectInit((IGeometryObject*)((nint)sphere + 212), 1, r, g, b);
-        return result;
+        return GeometryObjectInit((IGeometryObject*)((nint)sphere + 212), 1, r, g, b);
     }
     /// <summary>
     /// A new plane of the points p with normal . p + distance = 0; returns its IGeometryObject part.
@@ -89,8 +88,7 @@ internal partial class Module1 {
         plane[1] = ny;
         plane[2] = nz;
         plane[3] = distance;
-        IGeometryObject* result = GeometryObjectInit((IGeometryObject*)((nint)plane + 204), 2, r, g, b);
-        return result;
+        return GeometryObjectInit((IGeometryObject*)((nint)plane + 204), 2, r, g, b);
     }
     internal static unsafe Light* LightCreate(double x, double y, double z, double r, double g, double b) {
         double* light = (double*)@new((uint)sizeof(Light));
