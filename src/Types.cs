@@ -1,5 +1,5 @@
 // The native types of the module. Each is opaque and read at fixed byte offsets; a size is given
-// where a stack local or sizeof needs it (see ../shared/DESIGN.md for the layouts).
+// where a stack local or sizeof needs it.
 namespace vc_attributes {
     internal enum YesNoMaybe {
         No = 0x0fff0001,
